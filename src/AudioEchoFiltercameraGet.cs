@@ -1,0 +1,55 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+/// <summary>
+/// Return camera (Camera) property of AudioEchoFilter
+/// </summary>
+    [VisualLogicBlock ("camera", "UnityEngine/AudioEchoFilter", ParentName = "[Inherited] AudioEchoFilter Get")]
+	[VisualLogicBlockDescription("Return camera (Camera) property of AudioEchoFilter")]
+	[Obsolete]
+	public class AudioEchoFiltercameraGet : LogicBlock
+	{
+		/// <summary>
+		/// Any value that is not an AudioEchoFilter counts as missing and takes the Error path.
+		/// </summary>
+		public Variable AudioEchoFilterIn;
+	
+	
+		public Variable cameraOut;
+	
+		
+		[Parameter(VariableType.Constant, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+	
+		[EntryTrigger]
+		public void In()
+		{
+            bool TRUE = true;
+            // The 'as' cast gives null for wrong types. Unity's != also treats a destroyed
+            // component as null.
+            AudioEchoFilter x = AudioEchoFilterIn.Value as AudioEchoFilter;
+            bool result = (x != null);
+            if (!result){
+                // Writes the message before Error fires, so that path can read it.
+                errorMessage.Value = "AudioEchoFilter is NULL";
+        	   ActivateTrigger("Error");
+        	   return;
+           }
+            if (result == TRUE){
+                // Only the filter is checked; a null read here still goes out.
+                cameraOut.Value =x.camera;
+                ActivateTrigger();
+            }
+		}
+	}
+	
+}

@@ -1,0 +1,57 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+/// <summary>
+/// Return guiText (GUIText) property of AudioEchoFilter
+/// </summary>
+    [VisualLogicBlock ("guiText", "UnityEngine/AudioEchoFilter", ParentName = "[Inherited] AudioEchoFilter Get")]
+	[VisualLogicBlockDescription("Return guiText (GUIText) property of AudioEchoFilter")]
+	[Obsolete]
+	public class AudioEchoFilterguiTextGet : LogicBlock
+	{
+		/// <summary>
+		/// Any value that is not an AudioEchoFilter counts as missing and takes the Error path.
+		/// </summary>
+		public Variable AudioEchoFilterIn;
+	
+	
+		[Parameter(VariableType.Constant, typeof(GUIText), Name = "guiText")]
+		public Variable guitextOut;
+		
+		
+		[Parameter(VariableType.Constant, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+	
+		[EntryTrigger]
+		public void In()
+		{
+            bool TRUE = true;
+            // The 'as' cast gives null for wrong types. Unity's != also counts a destroyed
+            // component as null.
+            AudioEchoFilter x = AudioEchoFilterIn.Value as AudioEchoFilter;
+            bool result = (x != null);
+            if (!result){
+                // Writes the message before firing Error, so blocks on that path can read it.
+                errorMessage.Value = "AudioEchoFilter is NULL";
+        	   ActivateTrigger("Error");
+        	   return;
+           }
+            if (result == TRUE){
+                // Only the filter is checked; a null read here still goes out without raising
+                // Error.
+                guitextOut.Value =x.guiText;
+                ActivateTrigger();
+            }
+		}
+	}
+	
+}

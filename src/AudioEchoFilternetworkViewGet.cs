@@ -1,0 +1,57 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+/// <summary>
+/// Return networkView (NetworkView) property of AudioEchoFilter
+/// </summary>
+    [VisualLogicBlock ("networkView", "UnityEngine/AudioEchoFilter", ParentName = "[Inherited] AudioEchoFilter Get")]
+	[VisualLogicBlockDescription("Return networkView (NetworkView) property of AudioEchoFilter")]
+	[Obsolete]
+	public class AudioEchoFilternetworkViewGet : LogicBlock
+	{
+		/// <summary>
+		/// Any value that is not an AudioEchoFilter counts as missing and takes the Error path.
+		/// </summary>
+		public Variable AudioEchoFilterIn;
+	
+	
+		[Parameter(VariableType.Constant, typeof(NetworkView), Name = "networkView")]
+		public Variable networkviewOut;
+		
+		
+		[Parameter(VariableType.Constant, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+	
+		[EntryTrigger]
+		public void In()
+		{
+            bool TRUE = true;
+            // The 'as' cast gives null for wrong types. Unity's != also counts a destroyed
+            // component as null.
+            AudioEchoFilter x = AudioEchoFilterIn.Value as AudioEchoFilter;
+            bool result = (x != null);
+            if (!result){
+                // Writes the message before firing Error, so blocks on that path can read it.
+                errorMessage.Value = "AudioEchoFilter is NULL";
+        	   ActivateTrigger("Error");
+        	   return;
+           }
+            if (result == TRUE){
+                // Only the filter is checked for null; a null read here still goes out without
+                // raising Error.
+                networkviewOut.Value =x.networkView;
+                ActivateTrigger();
+            }
+		}
+	}
+	
+}

@@ -1,0 +1,50 @@
+using UnityEngine;
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{	
+	/// <summary>
+	/// This block outputs the listener's camera property. A missing or wrongly typed listener goes
+	/// to Error.
+	/// </summary>
+	[VisualLogicBlockDescriptionAttribute(@"Return camera (Camera) property of AudioListener")]
+	[VisualLogicBlockAttribute("camera", "UnityEngine/AudioListener", ParentName = "[Inherited] AudioListener Get")]
+	[ObsoleteAttribute]
+	public class AudioListenercameraGet : LogicBlock
+	{
+		public Variable AudioListenerIn;
+		public Variable cameraOut;			
+		[Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+	
+		public override void OnInitializeDefaultData()
+		{	
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");			
+		}
+	
+		[EntryTrigger]
+		public void In() {			
+	
+			var stateCompare = true;
+			
+			var instanceIn = AudioListenerIn.Value as AudioListener;						
+			
+			var instanceIsNotNull = instanceIn != null;
+			
+			// The return keeps cameraOut unset when there is no instance.
+			if (!instanceIsNotNull) {
+				errorMessage.Value = "AudioListener is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			
+			// This is always true here, so Exit fires after the read.
+			if( instanceIsNotNull == stateCompare ){
+				cameraOut.Value = instanceIn.camera;
+				ActivateTrigger();
+			}
+		}
+	}
+}

@@ -1,0 +1,51 @@
+using UnityEngine;
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{	
+	/// <summary>
+	/// This block outputs the listener's renderer property. A missing or wrongly typed listener
+	/// goes to Error.
+	/// </summary>
+	[VisualLogicBlockDescriptionAttribute(@"Return renderer (Renderer) property of AudioListener")]
+	[VisualLogicBlockAttribute("renderer", "UnityEngine/AudioListener", ParentName = "[Inherited] AudioListener Get")]
+	[ObsoleteAttribute]
+	public class AudioListenerrendererGet : LogicBlock
+	{
+		public Variable AudioListenerIn;	
+		[Parameter(VariableType.Out, typeof(Renderer), Name = "renderer")]
+		public Variable rendererOut;			
+		[Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+	
+		public override void OnInitializeDefaultData()
+		{	
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");			
+		}
+	
+		[EntryTrigger]
+		public void In() {			
+	
+			var stateCompare = true;
+			
+			var instanceIn = AudioListenerIn.Value as AudioListener;						
+			
+			var instanceIsNotNull = instanceIn != null;
+			
+			// The return keeps rendererOut unset when there is no instance.
+			if (!instanceIsNotNull) {
+				errorMessage.Value = "AudioListener is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			
+			// This is always true here, so Exit fires after the read.
+			if( instanceIsNotNull == stateCompare ){
+				rendererOut.Value = instanceIn.renderer;
+				ActivateTrigger();
+			}
+		}
+	}
+}

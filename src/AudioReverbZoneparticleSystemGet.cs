@@ -1,0 +1,62 @@
+// ----------------------------------------------------------
+// Script for visual logic
+//
+// WARNING: If this script has been generated from Visual Logic
+// do not edit it directly. You have to use Visual Logic.
+// ----------------------------------------------------------
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Return particleSystem (ParticleSystem) property of AudioReverbZone
+    /// </summary>
+    [VisualLogicBlockAttribute("particleSystem", "UnityEngine/AudioReverbZone", ParentName = "[Inherited] AudioReverbZone Get")]
+    [VisualLogicBlockDescriptionAttribute("Return particleSystem (ParticleSystem) property of AudioReverbZone")]
+    public class AudioReverbZoneparticleSystemGet : LogicBlock
+    {
+        /// <summary>
+        /// The AudioReverbZone to get particleSystem (ParticleSystem) property from.
+        /// </summary>
+        public Variable AudioReverbZoneIn;
+        
+        /// <summary>
+        /// The particleSystem (ParticleSystem) property value as ParticleSystem.
+        /// </summary>
+        [Parameter(VariableType.Out, typeof(UnityEngine.ParticleSystem), Name = "particleSystem")]
+        public Variable particlesystemOut;
+        
+        /// <summary>
+        /// If an error occurs the error message is here.
+        /// </summary>
+        [Parameter(VariableType.Out, typeof(System.String), Name = "Error Message")]
+        public Variable errorMessage;
+        
+        /// <summary>
+        /// Called once to initialize the logic block.
+        /// </summary>
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+        
+        /// <summary>
+        /// Called to handle pin events.
+        /// </summary>
+        [EntryTrigger()]
+        public void In()
+        {
+            UnityEngine.AudioReverbZone AudioReverbZone = AudioReverbZoneIn.Value as UnityEngine.AudioReverbZone;
+            if (AudioReverbZone == null)
+            {
+                errorMessage.Value = "AudioReverbZone is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
+            particlesystemOut.Value = AudioReverbZone.particleSystem;
+            ActivateTrigger(); 
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlockDescription(@"Sets collisionSphereDistance (Single) field of ClothSkinningCoefficient")]
+	[VisualLogicBlock("collisionSphereDistance", "UnityEngine/ClothSkinningCoefficient", ParentName = "ClothSkinningCoefficient Set")]
+	public class ClothSkinningCoefficientcollisionSphereDistanceSet : LogicBlock
+	{
+		[Parameter(VariableType.In, typeof(UnityEngine.ClothSkinningCoefficient), Name = "ClothSkinningCoefficient")]
+		public Variable ClothSkinningCoefficientIn;
+		[Parameter(VariableType.In, typeof(float), Name = "collisionSphereDistance")]
+		public Variable collisionSphereDistanceIn;
+		[Parameter(VariableType.Out, typeof(UnityEngine.ClothSkinningCoefficient), Name = "ClothSkinningCoefficient")]
+		public Variable ClothSkinningCoefficientOut;
+		[Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+
+		public override void OnInitializeDefaultData()
+		{
+			this.RegisterOutputTrigger("Exit");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			// The cast unboxes a copy of the struct, so the input variable keeps its old
+			// collisionSphereDistance and only the output carries the change.
+			UnityEngine.ClothSkinningCoefficient cast0 = (UnityEngine.ClothSkinningCoefficient)ClothSkinningCoefficientIn.Value;
+			cast0.collisionSphereDistance = (float)collisionSphereDistanceIn.Value;
+			// The modified copy must be written back out here, or the new distance is lost.
+			ClothSkinningCoefficientOut.Value = (object)cast0;
+			ActivateTrigger();
+			this.ActivateCustomTriggers();
+		}
+
+		public override bool GetUseCustomTriggers()
+		{
+			return true;
+		}
+	}
+}

@@ -1,0 +1,45 @@
+using Obvobex.Elrivik.Runtime;
+using System;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    [VisualLogicBlock("animation", "UnityEngine/ConfigurableJoint",  ParentName = "[Inherited] ConfigurableJoint Get")]
+    [VisualLogicBlockDescription("Return animation (Animation) property of ConfigurableJoint")]
+    [Obsolete]
+    public class ConfigurableJointanimationGet : LogicBlock
+    {
+        public Variable ConfigurableJointIn;
+        [Parameter(VariableType.Local, typeof(Animation), Name = "animation")] 
+        public Variable animationOut;
+        [Parameter(VariableType.Local, typeof(string), Name = "Error Message")]
+        public Variable errorMessage;
+        
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In () 
+        {
+bool expectedReferenceEquality = true;
+UnityEngine.ConfigurableJoint result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
+bool referenceEquals = result != null;
+if (!referenceEquals)
+{
+  errorMessage.Value = "ConfigurableJoint is NULL";
+  base.ActivateTrigger("Error");
+  return;
+}
+if (referenceEquals != expectedReferenceEquality)
+{
+  return;
+}
+animationOut.Value = result.animation;
+base.ActivateTrigger();
+        }
+    }
+}

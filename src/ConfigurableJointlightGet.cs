@@ -1,0 +1,45 @@
+using Obvobex.Elrivik.Runtime;
+using System;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    [VisualLogicBlock("light", "UnityEngine/ConfigurableJoint",  ParentName = "[Inherited] ConfigurableJoint Get")]
+    [VisualLogicBlockDescription("Return light (Light) property of ConfigurableJoint")]
+    [Obsolete]
+    public class ConfigurableJointlightGet : LogicBlock
+    {
+        public Variable ConfigurableJointIn;
+        [Parameter(VariableType.Local, typeof(Light), Name = "light")]
+        public Variable lightOut;
+        [Parameter(VariableType.Local, typeof(string), Name = "Error Message")]
+        public Variable errorMessage;
+        
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In () 
+        {
+bool expectedReferenceEquality = true;
+UnityEngine.ConfigurableJoint result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
+bool referenceEquals = result != null;
+if (!referenceEquals)
+{
+  errorMessage.Value = "ConfigurableJoint is NULL";
+  base.ActivateTrigger("Error");
+  return;
+}
+if (referenceEquals != expectedReferenceEquality)
+{
+  return;
+}
+lightOut.Value = result.light;
+base.ActivateTrigger();
+        }
+    }
+}

@@ -1,0 +1,67 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Setter block for rotationDriveMode. It hands the same joint on through ConfigurableJointOut
+    /// so blocks can be chained.
+    /// </summary>
+    [VisualLogicBlockDescription("Sets rotationDriveMode (RotationDriveMode) property of ConfigurableJoint")]
+    [VisualLogicBlock("rotationDriveMode", "UnityEngine/ConfigurableJoint", ParentName = "ConfigurableJoint Set")]
+
+    public class ConfigurableJointrotationDriveModeSet : LogicBlock
+    {
+        public Variable ConfigurableJointIn;
+        public Variable rotationDriveModeIn;
+        public Variable ConfigurableJointOut;
+        
+        [Parameter(VariableType.String, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+		}
+        
+        [EntryTrigger]
+        public void In()
+        {
+            // Sets rotationDriveMode of ConfigurableJoint
+            // rotationDriveModeIn -> {ConfigurableJoint} -> ConfigurableJointOut
+
+            ConfigurableJoint data1;
+
+            // A null, destroyed or wrongly typed joint input becomes null here and goes to Error.
+            data1 = ConfigurableJointIn.Value as ConfigurableJoint;
+
+            bool result, constresult1;
+            constresult1 = true;
+            
+            result = data1 != null;
+
+            if(result == false)
+            {
+                errorMessage.Value = "ConfigurableJoint is NULL";
+                ActivateTrigger("Error");
+                // Returning here ensures only one output fires per call.
+                return;
+            }
+            else if(result == constresult1)
+            {
+                // The unboxing cast throws if the input is null or is neither a boxed
+                // RotationDriveMode nor its underlying integer type. A number outside the defined
+                // members is not rejected here.
+                data1.rotationDriveMode = (RotationDriveMode)rotationDriveModeIn.Value;
+
+                // This passes on the same instance, so later blocks see the new mode.
+                ConfigurableJointOut.Value = data1;
+            }
+
+            // Pin
+            ActivateTrigger();
+        }
+    }
+}

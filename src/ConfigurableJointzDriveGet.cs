@@ -1,0 +1,61 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{   
+    /// <summary>
+    /// Getter block for zDrive. When no joint is given, it fires Error and stops.
+    /// </summary>
+    [VisualLogicBlockDescription("Return zDrive (JointDrive) property of ConfigurableJoint")]
+    [VisualLogicBlock("zDrive", "UnityEngine/ConfigurableJoint", ParentName = "ConfigurableJoint Get")]
+    public class ConfigurableJointzDriveGet : LogicBlock
+    {
+        public Variable ConfigurableJointIn;
+        public Variable zdriveOut;
+
+        [Parameter(VariableType.String, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+		}
+        
+        [EntryTrigger]
+
+        public void In()
+        {
+            // ConfigurableJoint -> {zdriveOut}
+
+            ConfigurableJoint data1;
+
+            // The "as" cast returns null for a null or non-joint input instead of throwing.
+            data1 = ConfigurableJointIn.Value as ConfigurableJoint;
+
+            bool result, constresult1;
+            constresult1 = true;
+            
+            // Unity's overloaded != also counts a destroyed joint as null.
+            result = data1 != null;
+
+            if(result == false)
+            {
+                errorMessage.Value = "ConfigurableJoint is NULL";
+                ActivateTrigger("Error");
+                // Returning here prevents the default trigger from also firing.
+                return;
+            }
+            else if(result == constresult1)
+            {
+                // JointDrive is a struct, so the output is a copy. Editing it leaves the joint
+                // unchanged until a Set block writes it back.
+                zdriveOut.Value = data1.zDrive;
+            }
+
+            // Pin
+            ActivateTrigger();
+        }
+    }
+}

@@ -1,0 +1,53 @@
+using System;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+  /// <summary>
+  /// Graph node that reads DetailPrototype.maxWidth. Exactly one trigger fires per entry: "Exit" on
+  /// success, "Error" when no prototype is supplied.
+  /// </summary>
+  [Obvobex.Elrivik.Runtime.VisualLogicBlock( "maxWidth", "UnityEngine/DetailPrototype", ParentName = "DetailPrototype Get" )]
+  [Obvobex.Elrivik.Runtime.VisualLogicBlockDescription( "Return maxWidth (Single) property of DetailPrototype" )]
+  public class DetailPrototypemaxWidthGet : Obvobex.Elrivik.Runtime.LogicBlock
+  {
+    /// <summary>
+    /// DetailPrototype object
+    /// </summary>
+    public Obvobex.Elrivik.Runtime.Variable DetailPrototypeIn;
+		[Obvobex.Elrivik.Runtime.Parameter( Obvobex.Elrivik.Runtime.VariableType.Output, typeof( float ), Name = "maxWidth" )]
+		public Obvobex.Elrivik.Runtime.Variable maxwidthOut;
+		[Obvobex.Elrivik.Runtime.Parameter( Obvobex.Elrivik.Runtime.VariableType.Output, typeof( string ), Name = "Error Message" )]
+		public Obvobex.Elrivik.Runtime.Variable errorMessage;
+
+    public override void OnInitializeDefaultData()
+    {
+      // Both triggers are registered here so In() can fire either one; ActivateTrigger() with no
+      // name is taken to mean "Exit".
+      this.RegisterOutputTrigger( "Exit" );
+			this.RegisterOutputTrigger( "Error" );
+    }
+
+    /// <summary>
+    /// get the maxWidth
+    /// </summary>
+    [Obvobex.Elrivik.Runtime.EntryTrigger]
+    public void In()
+    {
+			// The "as" cast gives null for a missing input and for an input of any other type, so
+			// both take the Error path instead of throwing.
+			UnityEngine.DetailPrototype detailPrototypeValue = this.DetailPrototypeIn.Value as UnityEngine.DetailPrototype;
+			if( detailPrototypeValue != null ) {
+				// No check against minWidth is made here; the value is copied out exactly as
+				// stored on the prototype.
+				this.maxwidthOut.Value = detailPrototypeValue.maxWidth;
+				this.ActivateTrigger();
+			} else {
+				// The error text is set before the trigger fires, so blocks wired to "Error" can
+				// read it at once.
+				this.errorMessage.Value = "DetailPrototype is NULL";
+				this.ActivateTrigger( "Error" );
+			}
+    }
+  }
+}

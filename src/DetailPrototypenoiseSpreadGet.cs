@@ -1,0 +1,51 @@
+using System;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+  /// <summary>
+  /// Graph node that reads DetailPrototype.noiseSpread. Exactly one trigger fires per entry: "Exit"
+  /// on success, "Error" when no prototype is supplied.
+  /// </summary>
+  [Obvobex.Elrivik.Runtime.VisualLogicBlock( "noiseSpread", "UnityEngine/DetailPrototype", ParentName = "DetailPrototype Get" )]
+  [Obvobex.Elrivik.Runtime.VisualLogicBlockDescription( "Return noiseSpread (Single) property of DetailPrototype" )]
+  public class DetailPrototypenoiseSpreadGet : Obvobex.Elrivik.Runtime.LogicBlock
+  {
+    /// <summary>
+    /// DetailPrototype object
+    /// </summary>
+    public Obvobex.Elrivik.Runtime.Variable DetailPrototypeIn;
+    public Obvobex.Elrivik.Runtime.Variable noisespreadOut;
+		[Obvobex.Elrivik.Runtime.Parameter( Obvobex.Elrivik.Runtime.VariableType.Output, typeof( string ), Name = "Error Message" )]
+		public Obvobex.Elrivik.Runtime.Variable errorMessage;
+
+    public override void OnInitializeDefaultData()
+    {
+      // Both triggers are registered here so In() can fire either one.
+      this.RegisterOutputTrigger( "Exit" );
+			this.RegisterOutputTrigger( "Error" );
+    }
+
+    /// <summary>
+    /// get the noiseSpread
+    /// </summary>
+    [Obvobex.Elrivik.Runtime.EntryTrigger]
+    public void In()
+    {
+			// The "as" cast gives null for a missing input and for an input of any other type, so
+			// both take the Error path instead of throwing.
+			UnityEngine.DetailPrototype detailPrototypeValue = this.DetailPrototypeIn.Value as UnityEngine.DetailPrototype;
+			if( detailPrototypeValue != null ) {
+				// The float is boxed into the output as a copy, so later edits to the prototype do
+				// not change it.
+				this.noisespreadOut.Value = detailPrototypeValue.noiseSpread;
+				this.ActivateTrigger();
+			} else {
+				// The error text is set before the trigger fires, so blocks wired to "Error" can
+				// read it at once.
+				this.errorMessage.Value = "DetailPrototype is NULL";
+				this.ActivateTrigger( "Error" );
+			}
+    }
+  }
+}

@@ -1,0 +1,68 @@
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Box block for an image drawn with an explicit style instead of the skin's box style.
+	/// </summary>
+	[global::Obvobex.Elrivik.Runtime.VisualLogicBlockAttribute("Box", "UnityEngine/GUILayout", ParentName =  "GUILayout Do")]
+	[global::Obvobex.Elrivik.Runtime.VisualLogicBlockDescriptionAttribute(@"GUILayout.Box()
+
+Input parameters:
+ - image (Texture)
+ - style (GUIStyle)
+ - options (GUILayoutOption[])
+
+Output parameters:
+ - image (Texture)
+ - style (GUIStyle)
+ - options (GUILayoutOption[])
+")]
+	public class GUILayoutBoxDo3: global::Obvobex.Elrivik.Runtime.LogicBlock
+	{
+		[global::Obvobex.Elrivik.Runtime.Parameter(global::Obvobex.Elrivik.Runtime.VariableType.In, typeof(Texture), Name = "image")]
+		public global::Obvobex.Elrivik.Runtime.Variable imageIn;
+		[global::Obvobex.Elrivik.Runtime.Parameter(global::Obvobex.Elrivik.Runtime.VariableType.Out, typeof(Texture), Name = "image")]
+		public global::Obvobex.Elrivik.Runtime.Variable imageOut;
+		[global::Obvobex.Elrivik.Runtime.Parameter(global::Obvobex.Elrivik.Runtime.VariableType.In, typeof(GUIStyle), Name = "style")]
+		public global::Obvobex.Elrivik.Runtime.Variable styleIn;
+		[global::Obvobex.Elrivik.Runtime.Parameter(global::Obvobex.Elrivik.Runtime.VariableType.Out, typeof(GUIStyle), Name = "style")]
+		public global::Obvobex.Elrivik.Runtime.Variable styleOut;
+		[global::Obvobex.Elrivik.Runtime.Parameter(global::Obvobex.Elrivik.Runtime.VariableType.In, typeof(GUILayoutOption[]), Name = "options")]
+		public global::Obvobex.Elrivik.Runtime.Variable optionsIn;
+		[global::Obvobex.Elrivik.Runtime.Parameter(global::Obvobex.Elrivik.Runtime.VariableType.Out, typeof(GUILayoutOption[]), Name = "options")]
+		public global::Obvobex.Elrivik.Runtime.Variable optionsOut;
+	
+	
+		/// <summary>
+		/// Registers the single exit trigger that In fires once drawing is done.
+		/// </summary>
+		public override void OnInitializeDefaultData ()
+		{
+			RegisterOutputTrigger ("Exit");
+		}
+	
+		[global::Obvobex.Elrivik.Runtime.EntryTrigger]
+		public void In ()
+		{
+			// Each input is cast to its declared type. A value of another type throws here, and
+			// then no outputs are written and no trigger fires.
+			UnityEngine.GUILayout.Box ((Texture)imageIn.Value, (GUIStyle)styleIn.Value, (GUILayoutOption[])optionsIn.Value);
+			imageOut.Value = imageIn.Value;
+			styleOut.Value = styleIn.Value;
+			optionsOut.Value = optionsIn.Value;
+			// Outputs are copied before the triggers fire, so blocks downstream of Exit read this
+			// call's values.
+			ActivateTrigger ();
+			ActivateCustomTriggers ();
+		}
+	
+		/// <summary>
+		/// True tells the runtime that this block also fires custom triggers.
+		/// </summary>
+		public override bool GetUseCustomTriggers ()
+		{
+			return true;
+		}
+	}
+}

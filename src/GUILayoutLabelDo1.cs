@@ -1,0 +1,62 @@
+using System;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Label block for text with layout options only, drawn in the next automatic layout slot.
+	/// </summary>
+	[global::Obvobex.Elrivik.Runtime.VisualLogicBlockAttribute("Label", "UnityEngine/GUILayout", ParentName =  "GUILayout Do")]
+	[global::Obvobex.Elrivik.Runtime.VisualLogicBlockDescriptionAttribute(@"GUILayout.Label()
+
+Input parameters:
+ - text (String)
+ - options (GUILayoutOption[])
+
+Output parameters:
+ - text (String)
+ - options (GUILayoutOption[])
+")]
+	public class GUILayoutLabelDo1: global::Obvobex.Elrivik.Runtime.LogicBlock
+	{
+		[global::Obvobex.Elrivik.Runtime.Parameter(global::Obvobex.Elrivik.Runtime.VariableType.In, typeof(string), Name = "text")]
+		public global::Obvobex.Elrivik.Runtime.Variable textIn;
+		[global::Obvobex.Elrivik.Runtime.Parameter(global::Obvobex.Elrivik.Runtime.VariableType.Out, typeof(string), Name = "text")]
+		public global::Obvobex.Elrivik.Runtime.Variable textOut;
+		[global::Obvobex.Elrivik.Runtime.Parameter(global::Obvobex.Elrivik.Runtime.VariableType.In, typeof(GUILayoutOption[]), Name = "options")]
+		public global::Obvobex.Elrivik.Runtime.Variable optionsIn;
+		[global::Obvobex.Elrivik.Runtime.Parameter(global::Obvobex.Elrivik.Runtime.VariableType.Out, typeof(GUILayoutOption[]), Name = "options")]
+		public global::Obvobex.Elrivik.Runtime.Variable optionsOut;
+	
+	
+		/// <summary>
+		/// Registers the single exit trigger that In fires once drawing is done.
+		/// </summary>
+		public override void OnInitializeDefaultData ()
+		{
+			RegisterOutputTrigger ("Exit");
+		}
+	
+		[global::Obvobex.Elrivik.Runtime.EntryTrigger]
+		public void In ()
+		{
+			// GUILayout calls draw only inside OnGUI. A wrong value type makes the cast throw
+			// before any output is set.
+			UnityEngine.GUILayout.Label ((string)textIn.Value, (GUILayoutOption[])optionsIn.Value);
+			textOut.Value = textIn.Value;
+			optionsOut.Value = optionsIn.Value;
+			// Outputs are copied before the triggers fire, so blocks downstream of Exit read this
+			// call's values.
+			ActivateTrigger ();
+			ActivateCustomTriggers ();
+		}
+	
+		/// <summary>
+		/// True tells the runtime that this block also fires custom triggers.
+		/// </summary>
+		public override bool GetUseCustomTriggers ()
+		{
+			return true;
+		}
+	}
+}

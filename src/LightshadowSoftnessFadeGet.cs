@@ -1,0 +1,53 @@
+using Obvobex.Elrivik.Runtime;
+using System;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Reads Light.shadowSoftnessFade as a boxed Single. A null, destroyed or non-Light input fires
+	/// "Error" with a message.
+	/// </summary>
+	[VisualLogicBlock("shadowSoftnessFade", "UnityEngine/Light", ParentName = "Light Get")]
+	[VisualLogicBlockDescription("Return shadowSoftnessFade (Single) property of Light")]
+	public class LightshadowSoftnessFadeGet : LogicBlock
+	{
+		public Variable LightIn;                                        //Instance of Light class
+		public Variable shadowsoftnessfadeOut;                          //ShadowSoftnessFade property
+
+		[Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			bool cond1 = true;
+			// The "as" cast sends wrong input types down the same error path as null.
+			Light l = LightIn.Value as Light;
+			bool cond2 = (l != null);
+			if (!cond2)
+			{
+				errorMessage.Value = "Light is NULL";
+				ActivateTrigger("Error");
+			}
+			else
+			{
+				if (cond2 == cond1)
+				{
+					// Outputs a boxed float. Consumers must unbox it as Single to avoid
+					// InvalidCastException.
+					shadowsoftnessfadeOut.Value = l.shadowSoftnessFade;
+					ActivateTrigger();
+				}
+
+			}
+		}
+
+	}
+}

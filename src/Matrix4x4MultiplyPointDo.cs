@@ -1,0 +1,54 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+
+    [VisualLogicBlockDescription(@"Matrix4x4.MultiplyPoint()
+
+Input parameters:
+ - Matrix4x4 Instance (Matrix4x4)
+ - v (Vector3)
+
+Output parameters:
+ - v (Vector3)
+ - result (Vector3)
+")]
+	[VisualLogicBlock("MultiplyPoint","Math/Matrix4x4", ParentName="Matrix4x4 Do")]
+	public class Matrix4x4MultiplyPointDo:LogicBlock
+	{ 
+		[Input("Matrix4x4 Instance")]
+		public Variable Matrix4x4In; // object (UnityEngine.Matrix4x4)
+		[Input("Vector3 v")]
+		public Variable vIn;
+		[Output("Vector3 ")]
+		public Variable vOut;
+		[Parameter (VariableType.Out, typeof(UnityEngine.Vector3), Name="result")]
+		public Variable result;
+
+        
+        public override void OnInitializeDefaultData()
+		{
+            RegisterOutputTrigger("Exit");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			UnityEngine.Matrix4x4 Matrix4x4TmpValue = (UnityEngine.Matrix4x4)Matrix4x4In.Value;
+			// This is the full projective transform, including the divide by w. With a translation
+			// by (1,2,3), v (0,0,0) gives (1,2,3).
+			result.Value = Matrix4x4TmpValue.MultiplyPoint((UnityEngine.Vector3)vIn.Value);
+			vOut.Value=vIn.Value;
+			ActivateTrigger();
+			ActivateCustomTriggers();
+		}
+		
+
+		public override bool GetUseCustomTriggers() 
+		{
+			return true;
+		}
+	}
+	
+}

@@ -1,0 +1,21 @@
+using System;
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks {
+	[VisualLogicBlock("identity", "Math/Matrix4x4", ParentName="Matrix4x4 Get")]
+	[VisualLogicBlockDescription("Return identity (Matrix4x4) property of Matrix4x4")]
+	public class Matrix4x4identityGet: LogicBlock {
+		
+		[ParameterEvents(OnGetValueDelegate="identityOut_onGetValue")]
+		public Variable identity;
+		
+		/// <summary>
+		/// Needs no input; each read returns a separate copy with ones on the diagonal and zeros
+		/// elsewhere.
+		/// </summary>
+		public void identityOut_onGetValue(VariableEventArgs args) {
+			args.variableValue = UnityEngine.Matrix4x4.identity;
+		}
+	}
+}

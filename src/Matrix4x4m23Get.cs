@@ -1,0 +1,22 @@
+using System;
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks {
+	[VisualLogicBlock("m23", "Math/Matrix4x4", ParentName="Matrix4x4 Get")]
+	[VisualLogicBlockDescription("Return m23 (Single) field of Matrix4x4")]
+	public class Matrix4x4m23Get: LogicBlock {
+		
+		public Variable Matrix4x4In;
+		
+		[ParameterEvents(OnGetValueDelegate="m23OutOut_onGetValue")]
+		public Variable m23Out;
+		
+		/// <summary>
+		/// m23 is row 2, column 3, the z translation of a TRS matrix; read on each access.
+		/// </summary>
+		public void m23OutOut_onGetValue(VariableEventArgs args) {
+			args.variableValue = ((UnityEngine.Matrix4x4)Matrix4x4In.Value).m23;
+		}
+	}
+}

@@ -1,0 +1,53 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using Obvobex.Elrivik.Runtime.Utils;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Reads a mesh's bounds. A missing mesh fires Error instead of Exit.
+	/// </summary>
+	[VisualLogicBlockAttribute("bounds", "UnityEngine/Mesh", ParentName = "Mesh Get")]
+	[VisualLogicBlockDescriptionAttribute("Return bounds (Bounds) property of Mesh")]
+	public class MeshboundsGet : LogicBlock
+	{
+		// Entry Port Parameters
+	[Parameter(VariableType.Output, typeof(UnityEngine.Mesh), Name = "Mesh")]
+	public Variable MeshIn;
+	public Variable boundsOut;
+		// Output Port Parameters
+		[Parameter(VariableType.Input, typeof(String), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			//Handles cast and null checking
+			UnityEngine.Mesh mesh = MeshIn.Value as UnityEngine.Mesh;
+			// The `as` cast gives null for a non-Mesh input, and Unity's overloaded == treats a
+			// destroyed mesh as null. Both cases take the Error path.
+			bool isNotNull = mesh != null;
+
+			if (!isNotNull)
+			{
+				errorMessage.Value = "Mesh is NULL";
+				ActivateTrigger("Error");
+				// Returning here keeps Exit from firing after Error.
+				return;
+			}
+
+			// Bounds is a struct, so the output holds a boxed copy, and later changes to it do not
+			// touch the mesh.
+			boundsOut.Value = mesh.bounds;
+			ActivateTrigger();
+		}
+	}
+	
+}

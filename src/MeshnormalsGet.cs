@@ -1,0 +1,52 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using Obvobex.Elrivik.Runtime.Utils;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Reads a mesh's normals. A missing mesh fires Error instead of Exit.
+	/// </summary>
+	[VisualLogicBlockDescriptionAttribute("Return normals (Vector3[]) property of Mesh")]
+	[VisualLogicBlockAttribute("normals", "UnityEngine/Mesh", ParentName = "Mesh Get")]
+	public class MeshnormalsGet : LogicBlock
+	{
+		// Entry Port Parameters
+	[Parameter(VariableType.Output, typeof(UnityEngine.Mesh), Name = "Mesh")]
+	public Variable MeshIn;
+	[Parameter(VariableType.Input, typeof(UnityEngine.Vector3[]), Name = "normals")]
+	public Variable normalsOut;
+		// Output Port Parameters
+		[Parameter(VariableType.Input, typeof(String), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			//Handles cast and null checking
+			UnityEngine.Mesh mesh = MeshIn.Value as UnityEngine.Mesh;
+			// The `as` cast gives null for a non-Mesh input, and Unity's overloaded == treats a
+			// destroyed mesh as null. Both cases take the Error path.
+			bool isNotNull = mesh != null;
+
+			if (!isNotNull)
+			{
+				errorMessage.Value = "Mesh is NULL";
+				ActivateTrigger("Error");
+				// Returning here keeps Exit from firing after Error.
+				return;
+			}
+
+			normalsOut.Value = mesh.normals;
+			ActivateTrigger();
+		}
+	}
+	
+}

@@ -1,0 +1,54 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Reads audio from the portal on the input; with no portal it sets Error Message and fires
+	/// Error instead.
+	/// </summary>
+	[VisualLogicBlockDescription("Return audio (AudioSource) property of OcclusionPortal")]
+	[VisualLogicBlockAttribute("audio", "UnityEngine/OcclusionPortal", ParentName = "[Inherited] OcclusionPortal Get")]
+	[Obsolete()]
+	public class OcclusionPortalaudioGet : LogicBlock
+	{
+
+		[Parameter(VariableType.Input, typeof(UnityEngine.OcclusionPortal), Name = "OcclusionPortal")]
+		public Variable OcclusionPortalIn;
+
+		[Parameter(VariableType.Output, typeof(UnityEngine.AudioSource), Name = "audio")]
+		public Variable audioOut;
+		
+		[Parameter(VariableType.Output, typeof(String), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+		    const bool True = true;
+            // The as cast yields null for an empty input and also for a value of another type, so
+            // both take the error path.
+            var OcclusionPortal = OcclusionPortalIn.Value as UnityEngine.OcclusionPortal;		    
+			var OcclusionPortal_notNull = (OcclusionPortal != null);
+			if(!OcclusionPortal_notNull)
+			{
+				// The message is written before Error fires, so listeners on Error can read it.
+				errorMessage.Value = "OcclusionPortal is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			if(OcclusionPortal_notNull == True)
+			{
+				audioOut.Value = OcclusionPortal.audio;
+				ActivateTrigger();
+			}
+		}
+	}
+}

@@ -1,0 +1,7 @@
+using UnityEngine;
+
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+}

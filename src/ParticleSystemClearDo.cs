@@ -1,0 +1,49 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Wraps ParticleSystem.Clear with no arguments. A null or mistyped instance sets the message
+	/// and fires "Error".
+	/// </summary>
+	[VisualLogicBlock( "Clear", "UnityEngine/ParticleSystem", ParentName = "ParticleSystem Do" )]
+	[VisualLogicBlockDescription( @"ParticleSystem.Clear()
+
+Input parameters:
+ - ParticleSystem Instance (ParticleSystem)
+
+" )]
+	public class ParticleSystemClearDo: LogicBlock
+	{
+		public Variable ParticleSystemIn;
+
+		[Parameter( VariableType.Out, typeof(string), Name = "Error Message" )]
+		public Variable errorMessage;
+	
+		public Variable result;
+	
+		public override void OnInitializeDefaultData()
+		{
+			// Register triggers
+			RegisterOutputTrigger( "Exit" );
+			RegisterOutputTrigger( "Error" );
+		}
+	
+		[EntryTrigger()]
+		public void In()
+		{
+			ParticleSystem instance = ParticleSystemIn.Value as ParticleSystem;
+			if( instance == null )
+			{
+				errorMessage.Value = "ParticleSystem Instance is NULL";
+				ActivateTrigger( "Error" ); 
+				return;
+			}
+			instance.Clear();
+			// Passes the instance on for chaining.
+			result.Value = instance;
+			ActivateTrigger();
+		}
+	}
+}

@@ -1,0 +1,53 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Block that reads whether the renderer is enabled; with no renderer it sets the error message
+    /// and fires Error instead.
+    /// </summary>
+    [VisualLogicBlockDescription("Return enabled (Boolean) property of ParticleSystemRenderer")]
+    [VisualLogicBlock("enabled", "UnityEngine/ParticleSystemRenderer", ParentName = "[Inherited] ParticleSystemRenderer Get")]
+    public class ParticleSystemRendererenabledGet : LogicBlock
+    {
+		[Parameter(VariableType.Input, typeof(UnityEngine.ParticleSystemRenderer), Name = "ParticleSystemRenderer")]
+		public Variable ParticleSystemRendererIn;
+		[Parameter(VariableType.Output, typeof(bool), Name = "enabled")]
+		public Variable enabledOut;
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+			bool success = true;
+
+            UnityEngine.ParticleSystemRenderer objectRef = 
+				ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
+            bool result = objectRef != null;
+            // Null or a value of another type fails the "as" cast and lands here, leaving
+            // enabledOut at its last value.
+            if (result != success) 
+			{
+				errorMessage.Value = "ParticleSystemRenderer is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+            
+            enabledOut.Value = objectRef.enabled;
+
+			// Only reached after enabledOut has been written, so Exit never fires with a stale
+			// value.
+			ActivateTrigger();
+        }
+    }
+}

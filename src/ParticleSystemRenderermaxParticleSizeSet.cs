@@ -1,0 +1,56 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Setter block for maxParticleSize; outputs the changed renderer so set blocks can chain.
+    /// </summary>
+    [VisualLogicBlock("maxParticleSize", "UnityEngine/ParticleSystemRenderer", ParentName = "ParticleSystemRenderer Set")]
+    [VisualLogicBlockDescription("Sets maxParticleSize (Single) property of ParticleSystemRenderer")]
+    public class ParticleSystemRenderermaxParticleSizeSet : LogicBlock
+    {
+        [Parameter(Obvobex.Elrivik.Runtime.VariableType.Input, typeof(ParticleSystemRenderer), Name = "ParticleSystemRenderer")]
+        public Variable ParticleSystemRendererIn;
+        [Parameter(Obvobex.Elrivik.Runtime.VariableType.Input, typeof(float), Name = "maxParticleSize")]
+        public Variable maxParticleSizeIn;
+        [Parameter(Obvobex.Elrivik.Runtime.VariableType.Output, typeof(ParticleSystemRenderer), Name = "ParticleSystemRenderer")]
+        public Variable ParticleSystemRendererOut;
+        [Parameter(Obvobex.Elrivik.Runtime.VariableType.Output, typeof(string), Name = "Error Message")]
+        public Variable errorMessage;
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            // Registers "Exit" and "Error" for use by In.
+            RegisterOutputTrigger("Error"); ;
+        }
+        [Obvobex.Elrivik.Runtime.EntryTrigger]
+        public void In()
+        {
+            // Result class
+            bool condition1 = (true);
+            // Null or wrong-typed input becomes null here and takes the error path.
+            ParticleSystemRenderer instance = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
+            // Input params
+            bool condition2 = (instance != null);
+            if ((condition2 == false))
+            {
+                // The message is written before "Error" fires.
+                errorMessage.Value = "ParticleSystemRenderer is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
+            // Always true once the null check has passed.
+            if ((condition2 == (condition1)))
+            {
+                // ********************
+                // Result
+                instance.maxParticleSize = (float)maxParticleSizeIn.Value;
+                // The output is the same renderer that was changed, not a copy.
+                ParticleSystemRendererOut.Value = instance;
+                // ********************
+                ActivateTrigger();
+                // Success
+            }
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Block that assigns the renderer's sharedMaterials array and passes the same renderer on so
+    /// further blocks can chain from it.
+    /// </summary>
+    [VisualLogicBlockDescription("Sets sharedMaterials (Material[]) property of ParticleSystemRenderer")]
+    [VisualLogicBlock("sharedMaterials", "UnityEngine/ParticleSystemRenderer", ParentName = "[Inherited] ParticleSystemRenderer Set")]
+    public class ParticleSystemRenderersharedMaterialsSet : LogicBlock
+    {
+		[Parameter(VariableType.Input, typeof(UnityEngine.ParticleSystemRenderer), Name = "ParticleSystemRenderer")]
+		public Variable ParticleSystemRendererIn;
+		[Parameter(VariableType.Input, typeof(UnityEngine.Material[]), Name = "sharedMaterials")]
+		public Variable sharedMaterialsIn;
+		[Parameter(VariableType.Output, typeof(UnityEngine.ParticleSystemRenderer), Name = "ParticleSystemRenderer")]
+		public Variable ParticleSystemRendererOut;
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+			bool success = true;
+
+            UnityEngine.ParticleSystemRenderer objectRef = 
+				ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
+            bool result = objectRef != null;
+            // The check runs before the array cast, so a missing renderer reports Error rather
+            // than throwing.
+            if (result != success) 
+			{
+				errorMessage.Value = "ParticleSystemRenderer is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+            
+            // A null input passes this cast; a value that is not a Material[] throws
+            // InvalidCastException.
+            objectRef.sharedMaterials = (UnityEngine.Material[])sharedMaterialsIn.Value;
+            // The output is the same instance that was changed, not a copy.
+            ParticleSystemRendererOut.Value = objectRef;
+
+			ActivateTrigger();
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System;
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+[VisualLogicBlock("z", "Math/Quaternion", ParentName = "Quaternion Set")]
+[VisualLogicBlockDescription("Sets z (Single) field of Quaternion")]
+public class QuaternionzSet : LogicBlock
+{
+	public Variable QuaternionIn;
+	public Variable zIn;
+	public Variable QuaternionOut;
+	[Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+	public Variable errorMessage;
+
+	public override void OnInitializeDefaultData()
+	{
+		RegisterOutputTrigger("Exit");
+	}
+
+	[EntryTrigger]
+	public void In()
+	{
+		{
+	// Unboxing copies the struct, so QuaternionIn stays unchanged.
+	var valueIn = (UnityEngine.Quaternion) QuaternionIn.Value;
+	// Needs a boxed Single; nothing renormalizes, so the result may not be a unit rotation.
+	valueIn.z = (System.Single) zIn.Value;
+	QuaternionOut.Value = valueIn;
+}
+
+		ActivateTrigger();
+		ActivateCustomTriggers();
+	}
+
+	public override bool GetUseCustomTriggers()
+	{
+		return true;
+	}
+}
+}

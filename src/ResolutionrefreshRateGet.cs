@@ -1,0 +1,44 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlockDescription("Return refreshRate (Int32) property of Resolution")]
+	/// <summary>
+	/// name=refreshRate
+	/// path=UnityEngine/Resolution
+	/// parent=Resolution Get
+	/// </summary>
+	[VisualLogicBlock("refreshRate", "UnityEngine/Resolution", ParentName="Resolution Get")]
+	public class ResolutionrefreshRateGet : LogicBlock
+	{
+		public Variable ResolutionIn;
+		public Variable refreshrateOut;
+		
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+		}
+		
+		[EntryTrigger]
+		public void In()
+		{
+			// Property 
+			UnityEngine.Resolution coreResolutionIn = (UnityEngine.Resolution)ResolutionIn.Value;
+			// The cast unboxes a copy; a null or non-Resolution input throws, and no Error trigger
+			// exists.
+			refreshrateOut.Value = coreResolutionIn.refreshRate;
+
+			// Activate Triggers
+			ActivateTrigger ();
+			// Runs after Exit; the override below opts this block into custom triggers.
+			ActivateCustomTriggers ();
+		}
+		
+	     public override bool GetUseCustomTriggers()
+	     {
+	          return true;
+	     }
+	}
+}

@@ -1,0 +1,98 @@
+using UnityEngine;
+
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+/// <summary>
+/// Local-axis torque built from three floats plus a ForceMode.
+/// </summary>
+[VisualLogicBlock("AddRelativeTorque", "UnityEngine/Rigidbody", ParentName = "Rigidbody Do")]
+[VisualLogicBlockDescription
+(@"Rigidbody.AddRelativeTorque()
+
+Input parameters:
+ - Rigidbody Instance (Rigidbody)
+ - x (Single)
+ - y (Single)
+ - z (Single)
+ - mode (ForceMode)
+
+Output parameters:
+ - x (Single)
+ - y (Single)
+ - z (Single)
+ - mode (ForceMode)
+")]
+
+public class RigidbodyAddRelativeTorqueDo3 : LogicBlock
+{
+	public Variable RigidbodyIn;
+	
+	[Parameter(VariableType.Output, typeof(string), Name="Error Message")]
+	public Variable errorMessage;
+
+	
+	public Variable xIn;
+	public Variable xOut;
+	
+	public Variable yIn;
+	public Variable yOut;
+	
+	public Variable zIn;
+	public Variable zOut;
+	
+	public Variable modeIn;
+	public Variable modeOut;
+	
+	
+	public Variable result;
+
+
+	public override void OnInitializeDefaultData()
+	{
+		RegisterOutputTrigger("Exit");
+		RegisterOutputTrigger("Error");
+	}
+	
+	#region BLOCK_BODY
+	
+	[EntryTrigger]
+	public void In()
+	{
+		Rigidbody RigidbodyInInternal = RigidbodyIn.Value as Rigidbody;
+
+		
+		// Returning on null skips the torque and the outputs, so only the Error trigger fires for
+		// a missing body.
+		if (RigidbodyInInternal == null)
+		{
+			errorMessage.Value = "Rigidbody Instance is NULL";
+
+			ActivateTrigger("Error");
+			
+			return;
+		}
+		
+		// Under VelocityChange, (2, 0, 0) adds 2 radians per second about the body's own X axis,
+		// ignoring its inertia tensor.
+		RigidbodyInInternal.AddRelativeTorque( (float) xIn.Value, (float) yIn.Value, (float) zIn.Value, (ForceMode) modeIn.Value );
+		
+		xOut.Value = xIn.Value;
+		
+		yOut.Value = yIn.Value;
+		
+		zOut.Value = zIn.Value;
+		
+		modeOut.Value = modeIn.Value;
+		
+		result.Value = RigidbodyInInternal;
+
+		ActivateTrigger();
+	}
+
+	
+	#endregion
+}
+
+}

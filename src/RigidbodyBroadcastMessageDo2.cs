@@ -1,0 +1,56 @@
+#pragma warning disable 1591
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	using System;
+	using Obvobex.Elrivik.Runtime;
+	using UnityEngine;
+
+	/// <summary>
+	/// Visual block wrapping Rigidbody.BroadcastMessage with a method name only.
+	/// </summary>
+	[VisualLogicBlock("BroadcastMessage", "UnityEngine/Rigidbody", ParentName = "[Inherited] Rigidbody Do")]
+	[Obsolete]
+	[VisualLogicBlockDescription("Rigidbody.BroadcastMessage()\r\n\r\nInput parameters:\r\n - Rigidbody Instance (Rigidbody)\r\n - methodName (String)\r\n\r\nOutput parameters:\r\n - methodName (String)\r\n")]
+	public class RigidbodyBroadcastMessageDo2 : LogicBlock
+	{
+		public Variable RigidbodyIn;
+
+		[Parameter(VariableType.Reference,typeof(string),Name = "Error Message")]
+		public Variable errorMessage;
+
+		[Parameter(VariableType.Input,typeof(string),Name = "methodName")]
+		public Variable methodNameIn;
+
+		[Parameter(VariableType.Reference,typeof(string),Name = "methodName")]
+		public Variable methodNameOut;
+
+		public Variable result;
+
+		public override void OnInitializeDefaultData()
+		{
+			this.RegisterOutputTrigger("Exit");
+			this.RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			// The as cast maps any non-Rigidbody input to null, which takes the Error path.
+			var _RigidbodyComponent = this.RigidbodyIn.Value as Rigidbody;
+			if(_RigidbodyComponent == null)
+			{
+				// The message is set before Error fires so that the failure branch can read it.
+				this.errorMessage.Value = "Rigidbody Instance is NULL";
+				this.ActivateTrigger("Error");
+				return;
+			}
+			// A non-string name makes this cast throw, and the outputs keep their old values.
+			_RigidbodyComponent.BroadcastMessage((string)methodNameIn.Value );
+			this.methodNameOut.Value = this.methodNameIn.Value;
+			this.result.Value = _RigidbodyComponent;
+			this.ActivateTrigger();
+		}
+
+	}
+}

@@ -1,0 +1,52 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Reads the body's linear drag; fails through the Error output when no body is supplied.
+	/// </summary>
+	[VisualLogicBlock("drag", "UnityEngine/Rigidbody", ParentName = "Rigidbody Get")]
+	[VisualLogicBlockDescription("Return drag (Single) property of Rigidbody")]
+	public class RigidbodydragGet : LogicBlock
+	{
+		public Variable RigidbodyIn;
+		#region Private Variables
+		#region Output Variables
+		public Variable dragOut;
+		[Parameter(VariableType.OutputVariable, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		#endregion 
+		#endregion
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+		[EntryTrigger]
+		public void In()
+		{
+			bool result=true;
+			// A null, destroyed or wrongly typed input all end up null here and take the error
+			// path.
+			UnityEngine.Rigidbody tmpRigidbodyIn = (RigidbodyIn.Value as UnityEngine.Rigidbody);
+			if (!(tmpRigidbodyIn != null))
+			{
+				errorMessage.Value = "Rigidbody is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			else if (!(tmpRigidbodyIn != null == result))
+			{
+				return;
+			}
+			else
+			{
+				// The float is boxed into the output, so later changes to the body do not show up
+				// here.
+				dragOut.Value = tmpRigidbodyIn.drag;
+				ActivateTrigger();
+				return ;
+			}
+		}
+	}
+}

@@ -1,0 +1,53 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Reads whether physics may rotate the body; fails through the Error output when no body is
+	/// supplied.
+	/// </summary>
+	[VisualLogicBlock("freezeRotation", "UnityEngine/Rigidbody", ParentName = "Rigidbody Get")]
+	[VisualLogicBlockDescription("Return freezeRotation (Boolean) property of Rigidbody")]
+	public class RigidbodyfreezeRotationGet : LogicBlock
+	{
+		public Variable RigidbodyIn;
+		#region Private Variables
+		#region Output Variables
+		public Variable freezerotationOut;
+		[Parameter(VariableType.OutputVariable, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		#endregion 
+		#endregion
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+		[EntryTrigger]
+		public void In()
+		{
+			bool result=true;
+			// A null, destroyed or wrongly typed input all end up null here and take the error
+			// path.
+			UnityEngine.Rigidbody tmpRigidbodyIn = (RigidbodyIn.Value as UnityEngine.Rigidbody);
+			if (!(tmpRigidbodyIn != null))
+			{
+				errorMessage.Value = "Rigidbody is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			else if (!(tmpRigidbodyIn != null == result))
+			{
+				return;
+			}
+			else
+			{
+				// The bool is boxed into the output, so later changes to the body do not show up
+				// here.
+				freezerotationOut.Value = tmpRigidbodyIn.freezeRotation;
+				ActivateTrigger();
+				return ;
+			}
+		}
+	}
+}

@@ -1,0 +1,54 @@
+using System;
+using Obvobex.Elrivik;
+using Obvobex.Elrivik.Runtime;
+using Obvobex.Elrivik.Runtime.SecurityAttributes;
+using UnityEngine;
+using Obvobex.Elrivik.UnityEngineBlocks;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Assigns bendingStiffness and forwards the same SkinnedCloth instance for chaining. Error
+    /// fires only for a missing or wrong-typed instance.
+    /// </summary>
+    [VisualLogicBlock("bendingStiffness", "UnityEngine/SkinnedCloth", ParentName = "[Inherited] SkinnedCloth Set")]
+	[VisualLogicBlockDescriptionAttribute("Sets bendingStiffness (Single) property of SkinnedCloth")]
+    public class SkinnedClothbendingStiffnessSet : LogicBlock
+    {
+		public Variable SkinnedClothIn;
+		public Variable bendingStiffnessIn;
+		public Variable SkinnedClothOut;
+		[ParameterAttribute(VariableType.Out, (Type)typeof(string), (string)null, (bool)false, false, Name = "Error Message")]
+		public Variable errorMessage;
+		
+		public override void OnInitializeDefaultData()
+		{
+			this.RegisterOutputTrigger("Exit");
+			this.RegisterOutputTrigger("Error");
+		}
+		
+		[EntryTriggerAttribute]
+		public void In()
+		{
+			const bool expectedState = true;
+			var SkinnedClothVariable = SkinnedClothIn.Value as UnityEngine.SkinnedCloth;
+			var hasInstance = SkinnedClothVariable != null;
+			if (!hasInstance)
+			{
+				errorMessage.Value = "SkinnedCloth is NULL";
+				this.ActivateTrigger("Error");
+				return;
+			}
+			if (hasInstance == expectedState)
+			{
+				// Unboxing requires a boxed float exactly; a boxed int or double throws here and
+				// no trigger fires.
+				SkinnedClothVariable.bendingStiffness = (float)bendingStiffnessIn.Value;
+				// Forwarded only after the assignment, so downstream blocks see the updated value.
+				SkinnedClothOut.Value = SkinnedClothVariable;
+				this.ActivateTrigger();
+				return;
+			}
+		}
+	}
+}

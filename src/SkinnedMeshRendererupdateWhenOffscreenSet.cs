@@ -1,0 +1,70 @@
+#pragma warning disable 108 // new keyword hiding
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	using System;
+	using Obvobex.Elrivik.Runtime;
+
+	/// <summary>
+	/// Set block that assigns updateWhenOffscreen and then passes the same renderer out so that
+	/// further blocks can chain on it.
+	/// </summary>
+	[VisualLogicBlock("updateWhenOffscreen", "UnityEngine/SkinnedMeshRenderer", ParentName = "SkinnedMeshRenderer Set")]
+	[VisualLogicBlockDescription("Sets updateWhenOffscreen (Boolean) property of SkinnedMeshRenderer")]
+	public class SkinnedMeshRendererupdateWhenOffscreenSet : LogicBlock
+	{
+		public Variable SkinnedMeshRendererIn = new Variable(VariableType.Unset, typeof(UnityEngine.SkinnedMeshRenderer));
+		public Variable updateWhenOffscreenIn = new Variable(VariableType.Input, typeof(bool));
+		public Variable SkinnedMeshRendererOut = new NonSerializedVariable(VariableType.Output, typeof(UnityEngine.SkinnedMeshRenderer));
+
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage = new NonSerializedVariable<string>(VariableType.Input);
+
+		/// <summary>
+		/// Exit is registered before Error. The no-argument ActivateTrigger call below is the
+		/// success path, so keep this order.
+		/// </summary>
+		public override void OnInitializeDefaultData()
+		{
+			this.RegisterOutputTrigger("Exit");
+			this.RegisterOutputTrigger("Error");
+		}
+		
+		[EntryTrigger]
+		public void In()
+		{
+			#pragma warning disable 0219
+			bool t = true;
+			// The as cast gives null for a missing value and for a value of another type. Both
+			// cases end up on the Error path.
+			UnityEngine.SkinnedMeshRenderer TypedSkinnedMeshRendererIn = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
+			
+			bool b = TypedSkinnedMeshRendererIn != null;
+			
+			if (b != t)
+			{
+				
+				errorMessage.Value = "SkinnedMeshRenderer is NULL";
+				
+				// Execute your target success output trigger here.
+				this.ActivateTrigger("Error");
+				
+			}
+			else if (b == t)
+			{			
+				// Unboxing to bool throws on null or on any other boxed type. For example, a boxed
+				// int 1 is not accepted as true.
+				TypedSkinnedMeshRendererIn.updateWhenOffscreen = (bool)updateWhenOffscreenIn.Value;
+
+				// The output is the same renderer reference, not a copy.
+				SkinnedMeshRendererOut.Value = TypedSkinnedMeshRendererIn;
+
+				// Execute your target success output trigger here.
+				this.ActivateTrigger();
+			}
+
+			#pragma warning restore 0219
+		}		
+
+	}
+}

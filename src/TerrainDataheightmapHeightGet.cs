@@ -1,0 +1,59 @@
+using System;
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	///  Return heightmapHeight (Int32) property of TerrainData
+	/// </summary>
+    [VisualLogicBlockDescription("Return heightmapHeight (Int32) property of TerrainData")]
+    [VisualLogicBlock("heightmapHeight",  "UnityEngine/TerrainData", ParentName = "TerrainData Get")]
+    public class TerrainDataheightmapHeightGet : LogicBlock
+    {
+
+		/// <summary>
+		/// Any value that is not a TerrainData, including none, routes to Error through the "as"
+		/// cast below.
+		/// </summary>
+		public Variable TerrainDataIn;
+		public Variable heightmapheightOut;
+		[Parameter ( VariableType.Output, typeof(string), Name = "Error Message" ) ]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+
+			var expected = true;
+			var terrainData1 = TerrainDataIn.Value as TerrainData;
+			var hasTerrainData = terrainData1 != null;
+			// With this branch returning, the else-if is always true, so exactly one trigger fires
+			// per call.
+			if( !hasTerrainData )
+			{
+				errorMessage.Value = "TerrainData is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			else if( hasTerrainData == expected )
+			{
+				// The output is set before activation so downstream blocks read it.
+				heightmapheightOut.Value = terrainData1.heightmapHeight;
+				
+				ActivateTrigger();
+			return;
+			}
+		}
+
+
+
+    }
+
+}

@@ -1,0 +1,49 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlock( "detailObjectDistance", "UnityEngine/Terrain", ParentName = "Terrain Get")]
+	[VisualLogicBlockDescription( "Return detailObjectDistance (Single) property of Terrain")]
+	public class TerraindetailObjectDistanceGet : LogicBlock
+	{
+		public Variable TerrainIn;
+		public Variable detailobjectdistanceOut;
+		
+		[Parameter( VariableType.Varchar, typeof(string), Name = "Error Message" )]
+		public Variable errorMessage;
+		
+		/// <summary>
+		/// Registers the Exit and Error outputs that In chooses between.
+		/// </summary>
+		public override void OnInitializeDefaultData()
+		{
+			this.RegisterOutputTrigger( "Exit" );
+			this.RegisterOutputTrigger( "Error" );		
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			bool expectedValue = true;
+			// Gives null both for a missing input and for a value of another type, so both go to
+			// Error.
+			Terrain Terrain_cast = TerrainIn.Value as Terrain;
+			bool currentValue = (Terrain_cast != null);
+			if( currentValue != expectedValue )
+			{
+				// On error, detailobjectdistanceOut keeps its previous value.
+				errorMessage.Value = "Terrain is NULL";
+				this.ActivateTrigger("Error");
+				return;
+			}
+			else if( currentValue == expectedValue )
+			{
+				// Stored as a boxed float.
+				detailobjectdistanceOut.Value = Terrain_cast.detailObjectDistance;
+					ActivateTrigger();
+			}
+		}
+	}
+}

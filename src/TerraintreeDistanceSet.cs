@@ -1,0 +1,52 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlock( "treeDistance", "UnityEngine/Terrain", ParentName = "Terrain Set")]
+	[VisualLogicBlockDescription( "Sets treeDistance (Single) property of Terrain")]
+	public class TerraintreeDistanceSet : LogicBlock
+	{
+		public Variable TerrainIn;
+		public Variable treeDistanceIn;
+		public Variable TerrainOut;
+		
+		[Parameter( VariableType.Varchar, typeof(string), Name = "Error Message" )]
+		public Variable errorMessage;
+		
+		/// <summary>
+		/// Registers the Exit and Error outputs.
+		/// </summary>
+		public override void OnInitializeDefaultData()
+		{
+			this.RegisterOutputTrigger( "Exit" );
+			this.RegisterOutputTrigger( "Error" );		
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			bool expectedValue = true;
+			// Gives null both for a missing input and for a non-Terrain value, so both go to
+			// Error.
+			Terrain Terrain_cast = TerrainIn.Value as Terrain;
+			bool currentValue = (Terrain_cast != null);
+			if( currentValue != expectedValue )
+			{
+				// The terrain is left unchanged and TerrainOut is not written.
+				errorMessage.Value = "Terrain is NULL";
+				this.ActivateTrigger("Error");
+				return;
+			}
+			else if( currentValue == expectedValue )
+			{
+				// An unboxing cast needs a boxed float. A boxed double or int throws
+				// InvalidCastException.
+				Terrain_cast.treeDistance = (float)treeDistanceIn.Value;
+				TerrainOut.Value = Terrain_cast;
+				ActivateTrigger();
+			}
+		}
+	}
+}

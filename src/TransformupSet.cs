@@ -1,0 +1,53 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks{
+    /// <summary>
+    /// Turns the object so its y axis points along the given vector. The whole rotation is replaced
+    /// rather than adjusted from the current one.
+    /// </summary>
+    [VisualLogicBlock("up", "UnityEngine/Transform", ParentName ="Transform Set")]
+    [VisualLogicBlockDescription("Sets up (Vector3) property of Transform")]
+    public class TransformupSet : LogicBlock
+    {
+        public Variable TransformIn;
+
+        public Variable upIn;
+
+        public Variable TransformOut; 
+
+        [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]  public Variable errorMessage;
+
+        public override void OnInitializeDefaultData ()
+        {
+            this.RegisterOutputTrigger ("Exit");
+            this.RegisterOutputTrigger ("Error");
+        }  
+
+        [EntryTrigger]public void In()
+        {
+
+            float 
+                expected = 1f;
+
+            Transform 
+                tr = (this.TransformIn.Value as Transform );
+            bool Nullable = tr != null;
+
+            if (!Nullable) {
+
+                errorMessage.Value = "Transform is NULL"; this.ActivateTrigger("Error"); return;
+            }
+            if (Nullable == (expected == 1)) {
+                // The input must hold a Vector3, or the cast throws before TransformOut is
+                // written.
+                tr.up = (Vector3)this.upIn.Value;
+                // The same Transform instance is passed on, not a copy.
+                this.TransformOut.Value =  tr;
+                this.ActivateTrigger ();
+                return;
+            }
+        }
+    }
+}

@@ -1,0 +1,66 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Block that sends a message to the TextMesh's own GameObject with only a method name, so
+    /// there is no argument and the default options apply.
+    /// </summary>
+    [VisualLogicBlock("SendMessage", "UnityEngine/TextMesh", ParentName = "[Inherited] TextMesh Do")]
+    [VisualLogicBlockDescription("TextMesh.SendMessage()\r\n\r\nInput parameters:\r\n - TextMesh Instance (TextMesh)\r\n - methodName (String)\r\n\r\nOutput parameters:\r\n - methodName (String)\r\n")]
+    [Obsolete]
+    public class TextMeshSendMessageDo2 : LogicBlock
+    {
+		public Obvobex.Elrivik.Runtime.Variable TextMeshIn;
+		
+		
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+        public Obvobex.Elrivik.Runtime.Variable errorMessage;
+		
+		
+		[Parameter(VariableType.Input, typeof(string), Name = "methodName")]
+        public Obvobex.Elrivik.Runtime.Variable methodNameIn;
+		
+		
+		[Parameter(VariableType.Output, typeof(string), Name = "methodName")]
+        public Obvobex.Elrivik.Runtime.Variable methodNameOut;
+		
+        public Obvobex.Elrivik.Runtime.Variable result;
+
+
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+            // Unity's == override makes a destroyed TextMesh compare equal to null, so it takes
+            // the Error path.
+            TextMesh textMesh = TextMeshIn.Value as TextMesh;
+            
+            if (textMesh == null)
+            {
+                this.errorMessage.Value = "TextMesh Instance is NULL";
+                this.ActivateTrigger("Error");
+                return;
+            }
+
+            // A non-string methodName makes the cast throw. When that happens, methodNameOut,
+            // result and Exit are skipped.
+            textMesh.SendMessage((string)methodNameIn.Value);
+            
+            methodNameOut.Value = methodNameIn.Value;
+            
+            result.Value = textMesh;
+            
+            // Exit fires only after a message has been sent and the outputs have been written.
+            this.ActivateTrigger();
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Outputs the FilterMode enum value boxed, not an int or a string.
+    /// </summary>
+    [VisualLogicBlockDescription( "Return filterMode (FilterMode) property of WebCamTexture" )]
+    [VisualLogicBlock("filterMode", "UnityEngine/WebCamTexture", ParentName = "[Inherited] WebCamTexture Get")]
+    public class WebCamTexturefilterModeGet : LogicBlock
+    {
+        public Variable WebCamTextureIn;
+        public Variable filtermodeOut;
+        [Parameter(VariableType.Output,typeof(System.String),Name = "Error Message")]
+        public Variable errorMessage;
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+            bool cond = true;
+            // A null, destroyed or non-WebCamTexture input all lead to the Error trigger.
+            var b = WebCamTextureIn.Value as UnityEngine.WebCamTexture != null;
+            if(b == !cond)
+            {
+                errorMessage.Value = "WebCamTexture is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
+            if(b == cond)
+            {
+                var val = (UnityEngine.WebCamTexture)WebCamTextureIn.Value;
+                // Consumers must unbox the value as FilterMode or as its underlying int.
+                filtermodeOut.Value = val.filterMode;
+                ActivateTrigger();
+                return;
+            }
+        }
+    }
+}

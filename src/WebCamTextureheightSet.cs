@@ -1,0 +1,50 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Writes height on the texture passed in, then forwards that same instance.
+    /// </summary>
+    [VisualLogicBlockDescription( "Sets height (Int32) property of WebCamTexture" )]
+    [VisualLogicBlock("height", "UnityEngine/WebCamTexture", ParentName = "[Inherited] WebCamTexture Set")]
+    public class WebCamTextureheightSet : LogicBlock
+    {
+        public Variable WebCamTextureIn;
+        public Variable heightIn;
+        public Variable WebCamTextureOut;
+        [Parameter(VariableType.Output,typeof(System.String),Name = "Error Message")]
+        public Variable errorMessage;
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+            bool cond = true;
+            // The texture is only checked for null. The height value is not checked before the
+            // assignment.
+            var b = WebCamTextureIn.Value as UnityEngine.WebCamTexture != null;
+            if(b == !cond)
+            {
+                errorMessage.Value = "WebCamTexture is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
+            if(b == cond)
+            {
+                var val = (UnityEngine.WebCamTexture)WebCamTextureIn.Value;
+                // The input must be a boxed Int32. Any other numeric type throws at the unbox.
+                val.height = (System.Int32) heightIn.Value;
+                // The output refers to the same object as the input, not to a copy.
+                WebCamTextureOut.Value = val;
+                ActivateTrigger();
+                return;
+            }
+        }
+    }
+}
