@@ -1,0 +1,128 @@
+// A plain stand-in for the Unity engine: only what the blocks call.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Reflection;
+
+namespace UnityEngine
+{
+    /// <summary>
+    /// A script on a game object. There is no game loop in the stand-in: Invoke and StartCoroutine
+    /// record what is pending (so IsInvoking and the Stop/Cancel calls read it back) and run nothing.
+    /// </summary>
+    public class MonoBehaviour : Behaviour
+    {
+        sealed class PendingInvoke
+        {
+            public string MethodName;
+            public float Time;
+            public float RepeatRate;
+        }
+
+        List<PendingInvoke> invokes = new List<PendingInvoke>();
+        List<Coroutine> coroutines = new List<Coroutine>();
+
+        // A copy starts with nothing pending.
+        internal override void AfterCopy()
+        {
+            invokes = new List<PendingInvoke>();
+            coroutines = new List<Coroutine>();
+        }
+
+        public bool useGUILayout { get; set; } = true;
+
+        public void Invoke(string methodName, float time)
+        {
+            invokes.Add(new PendingInvoke { MethodName = methodName, Time = time });
+        }
+
+        public void InvokeRepeating(string methodName, float time, float repeatRate)
+        {
+            invokes.Add(new PendingInvoke { MethodName = methodName, Time = time, RepeatRate = repeatRate });
+        }
+
+        public void CancelInvoke()
+        {
+            invokes.Clear();
+        }
+
+        public void CancelInvoke(string methodName)
+        {
+            invokes.RemoveAll(i => i.MethodName == methodName);
+        }
+
+        public bool IsInvoking()
+        {
+            return invokes.Count > 0;
+        }
+
+        public bool IsInvoking(string methodName)
+        {
+            return invokes.Exists(i => i.MethodName == methodName);
+        }
+
+        public Coroutine StartCoroutine(IEnumerator routine)
+        {
+            var coroutine = new Coroutine(null, routine);
+            coroutines.Add(coroutine);
+            return coroutine;
+        }
+
+        public Coroutine StartCoroutine_Auto(IEnumerator routine)
+        {
+            return StartCoroutine(routine);
+        }
+
+        public Coroutine StartCoroutine(string methodName)
+        {
+            return StartCoroutine(methodName, null);
+        }
+
+        /// <summary>Gets the routine from the named method (an iterator runs nothing until stepped) and records it.</summary>
+        public Coroutine StartCoroutine(string methodName, object value)
+        {
+            MethodInfo method = GameObject.FindMethod(GetType(), methodName, value);
+            if (method == null || !typeof(IEnumerator).IsAssignableFrom(method.ReturnType))
+            {
+                LogError("Coroutine '" + methodName + "' couldn't be started!");
+                return null;
+            }
+            var routine = (IEnumerator)method.Invoke(this, method.GetParameters().Length == 0 ? null : new[] { value });
+            var coroutine = new Coroutine(methodName, routine);
+            coroutines.Add(coroutine);
+            return coroutine;
+        }
+
+        public void StopCoroutine(string methodName)
+        {
+            coroutines.RemoveAll(c => c.MethodName == methodName);
+        }
+
+        public void StopAllCoroutines()
+        {
+            coroutines.Clear();
+        }
+
+        public static void print(object message)
+        {
+            Log("Log", message);
+        }
+
+        internal static void LogError(object message)
+        {
+            Log("LogError", message);
+        }
+
+        /// <summary>Logs through the Debug stand-in when there is one, else to the console.</summary>
+        static void Log(string level, object message)
+        {
+            MethodInfo log = typeof(MonoBehaviour).Assembly.GetType("UnityEngine.Debug")?.GetMethod(level, new[] { typeof(object) });
+            if (log != null)
+                log.Invoke(null, new[] { message });
+            else if (level == "LogError")
+                Console.Error.WriteLine(message);
+            else
+                Console.WriteLine(message);
+        }
+    }
+}
