@@ -1,0 +1,239 @@
+// A plain stand-in for the Unity engine's Mathf: only what the blocks call. Angles are in degrees.
+using System;
+
+namespace UnityEngine
+{
+    public struct Mathf
+    {
+        public const float PI = 3.14159274f;
+        public const float Infinity = float.PositiveInfinity;
+        public const float NegativeInfinity = float.NegativeInfinity;
+        public const float Deg2Rad = PI / 180f;
+        public const float Rad2Deg = 180f / PI;
+        public static readonly float Epsilon = float.Epsilon;
+
+        public static float Sin(float f) { return (float)Math.Sin(f); }
+        public static float Cos(float f) { return (float)Math.Cos(f); }
+        public static float Tan(float f) { return (float)Math.Tan(f); }
+        public static float Asin(float f) { return (float)Math.Asin(f); }
+        public static float Acos(float f) { return (float)Math.Acos(f); }
+        public static float Atan(float f) { return (float)Math.Atan(f); }
+        public static float Atan2(float y, float x) { return (float)Math.Atan2(y, x); }
+        public static float Sqrt(float f) { return (float)Math.Sqrt(f); }
+        public static float Abs(float f) { return Math.Abs(f); }
+        public static int Abs(int value) { return Math.Abs(value); }
+        public static float Pow(float f, float p) { return (float)Math.Pow(f, p); }
+        public static float Exp(float power) { return (float)Math.Exp(power); }
+        public static float Log(float f, float p) { return (float)Math.Log(f, p); }
+        public static float Log(float f) { return (float)Math.Log(f); }
+        public static float Log10(float f) { return (float)Math.Log10(f); }
+        public static float Ceil(float f) { return (float)Math.Ceiling(f); }
+        public static float Floor(float f) { return (float)Math.Floor(f); }
+        public static float Round(float f) { return (float)Math.Round(f); }
+        public static int CeilToInt(float f) { return (int)Math.Ceiling(f); }
+        public static int FloorToInt(float f) { return (int)Math.Floor(f); }
+        public static int RoundToInt(float f) { return (int)Math.Round(f); }
+        public static float Sign(float f) { return f >= 0f ? 1f : -1f; }
+
+        public static float Min(float a, float b) { return a < b ? a : b; }
+        public static int Min(int a, int b) { return a < b ? a : b; }
+        public static float Max(float a, float b) { return a > b ? a : b; }
+        public static int Max(int a, int b) { return a > b ? a : b; }
+
+        public static float Min(params float[] values)
+        {
+            if (values.Length == 0) return 0f;
+            float m = values[0];
+            for (int i = 1; i < values.Length; i++) if (values[i] < m) m = values[i];
+            return m;
+        }
+
+        public static int Min(params int[] values)
+        {
+            if (values.Length == 0) return 0;
+            int m = values[0];
+            for (int i = 1; i < values.Length; i++) if (values[i] < m) m = values[i];
+            return m;
+        }
+
+        public static float Max(params float[] values)
+        {
+            if (values.Length == 0) return 0f;
+            float m = values[0];
+            for (int i = 1; i < values.Length; i++) if (values[i] > m) m = values[i];
+            return m;
+        }
+
+        public static int Max(params int[] values)
+        {
+            if (values.Length == 0) return 0;
+            int m = values[0];
+            for (int i = 1; i < values.Length; i++) if (values[i] > m) m = values[i];
+            return m;
+        }
+
+        public static float Clamp(float value, float min, float max) { return value < min ? min : value > max ? max : value; }
+        public static int Clamp(int value, int min, int max) { return value < min ? min : value > max ? max : value; }
+        public static float Clamp01(float value) { return Clamp(value, 0f, 1f); }
+
+        public static float Lerp(float from, float to, float t) { return from + (to - from) * Clamp01(t); }
+        public static float InverseLerp(float from, float to, float value) { return from == to ? 0f : Clamp01((value - from) / (to - from)); }
+
+        public static float LerpAngle(float a, float b, float t) { return a + DeltaAngle(a, b) * Clamp01(t); }
+
+        public static float MoveTowards(float current, float target, float maxDelta)
+        {
+            if (Math.Abs(target - current) <= maxDelta) return target;
+            return current + Sign(target - current) * maxDelta;
+        }
+
+        public static float MoveTowardsAngle(float current, float target, float maxDelta)
+        {
+            float delta = DeltaAngle(current, target);
+            if (-maxDelta < delta && delta < maxDelta) return target;
+            return MoveTowards(current, current + delta, maxDelta);
+        }
+
+        // Hermite ease between from and to.
+        public static float SmoothStep(float from, float to, float t)
+        {
+            t = Clamp01(t);
+            t = t * t * (3f - 2f * t);
+            return from + (to - from) * t;
+        }
+
+        // Raises |value| / absmax to the power gamma, keeping sign; values beyond absmax pass through.
+        public static float Gamma(float value, float absmax, float gamma)
+        {
+            float abs = Math.Abs(value);
+            if (abs > absmax) return value;
+            float result = (float)Math.Pow(abs / absmax, gamma) * absmax;
+            return value < 0f ? -result : result;
+        }
+
+        public static bool Approximately(float a, float b)
+        {
+            return Math.Abs(b - a) < Math.Max(1E-06f * Math.Max(Math.Abs(a), Math.Abs(b)), Epsilon * 8f);
+        }
+
+        public static float SmoothDamp(float current, float target, ref float currentVelocity, float smoothTime)
+        {
+            return SmoothDamp(current, target, ref currentVelocity, smoothTime, Infinity, Time.deltaTime);
+        }
+
+        public static float SmoothDamp(float current, float target, ref float currentVelocity, float smoothTime, float maxSpeed)
+        {
+            return SmoothDamp(current, target, ref currentVelocity, smoothTime, maxSpeed, Time.deltaTime);
+        }
+
+        // A critically damped spring reaching the target in about smoothTime, stepped by deltaTime
+        // (the exponential decay is taken from its series), never overshooting the target.
+        public static float SmoothDamp(float current, float target, ref float currentVelocity, float smoothTime, float maxSpeed, float deltaTime)
+        {
+            smoothTime = Math.Max(0.0001f, smoothTime);
+            float omega = 2f / smoothTime;
+            float k = omega * deltaTime;
+            float decay = 1f / (1f + k + 0.48f * k * k + 0.235f * k * k * k);
+            float maxChange = maxSpeed * smoothTime;
+            float change = Clamp(current - target, -maxChange, maxChange);
+            float goal = target;
+            target = current - change;
+            float temp = (currentVelocity + omega * change) * deltaTime;
+            currentVelocity = (currentVelocity - omega * temp) * decay;
+            float result = target + (change + temp) * decay;
+            if (goal - current > 0f == result > goal)
+            {
+                result = goal;
+                currentVelocity = 0f;
+            }
+            return result;
+        }
+
+        public static float SmoothDampAngle(float current, float target, ref float currentVelocity, float smoothTime)
+        {
+            return SmoothDampAngle(current, target, ref currentVelocity, smoothTime, Infinity, Time.deltaTime);
+        }
+
+        public static float SmoothDampAngle(float current, float target, ref float currentVelocity, float smoothTime, float maxSpeed)
+        {
+            return SmoothDampAngle(current, target, ref currentVelocity, smoothTime, maxSpeed, Time.deltaTime);
+        }
+
+        public static float SmoothDampAngle(float current, float target, ref float currentVelocity, float smoothTime, float maxSpeed, float deltaTime)
+        {
+            return SmoothDamp(current, current + DeltaAngle(current, target), ref currentVelocity, smoothTime, maxSpeed, deltaTime);
+        }
+
+        // t wrapped into [0, length).
+        public static float Repeat(float t, float length) { return t - (float)Math.Floor(t / length) * length; }
+
+        public static float PingPong(float t, float length)
+        {
+            t = Repeat(t, length * 2f);
+            return length - Math.Abs(t - length);
+        }
+
+        // Shortest signed turn from current to target, in (-180, 180].
+        public static float DeltaAngle(float current, float target)
+        {
+            float delta = Repeat(target - current, 360f);
+            return delta > 180f ? delta - 360f : delta;
+        }
+
+        public static bool IsPowerOfTwo(int value) { return value > 0 && (value & (value - 1)) == 0; }
+
+        public static int NextPowerOfTwo(int value)
+        {
+            if (value <= 0) return 0;
+            int p = 1;
+            while (p < value && p < (1 << 30)) p <<= 1;
+            return p;
+        }
+
+        public static int ClosestPowerOfTwo(int value)
+        {
+            int next = NextPowerOfTwo(value);
+            int prev = next >> 1;
+            if (prev == 0) return next;
+            return value - prev < next - value ? prev : next;
+        }
+
+        // sRGB transfer curve.
+        public static float GammaToLinearSpace(float value)
+        {
+            return value <= 0.04045f ? value / 12.92f : (float)Math.Pow((value + 0.055f) / 1.055f, 2.4f);
+        }
+
+        public static float LinearToGammaSpace(float value)
+        {
+            return value <= 0.0031308f ? value * 12.92f : 1.055f * (float)Math.Pow(value, 1f / 2.4f) - 0.055f;
+        }
+
+        // Gradient noise on a unit grid: a pseudo-random unit gradient at each lattice corner, the
+        // dot products with the offsets to the point blended by a quintic fade; scaled into [0, 1].
+        public static float PerlinNoise(float x, float y)
+        {
+            int xi = (int)Math.Floor(x), yi = (int)Math.Floor(y);
+            float fx = x - xi, fy = y - yi;
+            float u = Fade(fx), v = Fade(fy);
+            float n00 = Corner(xi, yi, fx, fy), n10 = Corner(xi + 1, yi, fx - 1f, fy);
+            float n01 = Corner(xi, yi + 1, fx, fy - 1f), n11 = Corner(xi + 1, yi + 1, fx - 1f, fy - 1f);
+            float nx0 = n00 + (n10 - n00) * u, nx1 = n01 + (n11 - n01) * u;
+            float n = nx0 + (nx1 - nx0) * v;
+            // With unit gradients the 2D sum lies within +-sqrt(1/2).
+            return Clamp01(0.5f + n * 0.70710678f);
+        }
+
+        static float Fade(float t) { return t * t * t * (t * (t * 6f - 15f) + 10f); }
+
+        static float Corner(int ix, int iy, float dx, float dy)
+        {
+            uint h = (uint)ix * 0x8da6b343u ^ (uint)iy * 0xd8163841u;
+            h ^= h >> 13;
+            h *= 0x5bd1e995u;
+            h ^= h >> 15;
+            double angle = (h & 0xffff) * (2.0 * Math.PI / 65536.0);
+            return (float)(Math.Cos(angle) * dx + Math.Sin(angle) * dy);
+        }
+    }
+}
