@@ -73,9 +73,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public Variable methodNameIn;
         [Parameter(VariableType.Output, typeof(String), Name = "methodName")]
         public Variable methodNameOut;
-        [Parameter(VariableType.Input, typeof(Object), Name = "value")]
+        [Parameter(VariableType.Input, typeof(object), Name = "value")]
         public Variable valueIn;
-        [Parameter(VariableType.Output, typeof(Object), Name = "value")]
+        [Parameter(VariableType.Output, typeof(object), Name = "value")]
         public Variable valueOut;
         [Parameter(VariableType.Input, typeof(SendMessageOptions), Name = "options")]
         public Variable optionsIn;
@@ -138,9 +138,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public Variable methodNameIn;
         [Parameter(VariableType.Output, typeof(String), Name = "methodName")]
         public Variable methodNameOut;
-        [Parameter(VariableType.Input, typeof(Object), Name = "value")]
+        [Parameter(VariableType.Input, typeof(object), Name = "value")]
         public Variable valueIn;
-        [Parameter(VariableType.Output, typeof(Object), Name = "value")]
+        [Parameter(VariableType.Output, typeof(object), Name = "value")]
         public Variable valueOut;
         public Variable result;
         //{GenStart}Replace Parameters=Output Name=-none- Mask=-none-^Output Name=tag Mask=-none- Name=methodName Expected=^Output Key=options Name=optionsOut Expected=^Output Key=input Name=AnimationIn Expected=^Output Key=Object Name=result Expected=^Output Key=value Name=valueOut Expected=^Output Key=error Name=errorMessage Expected=^Input Key=methodName Name=methodNameIn Expected=^Input Key=value Name=valueIn Expected=^Input Key=options Name=optionsIn Expected=
@@ -272,9 +272,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public Variable methodNameIn;
         [Parameter(VariableType.Output, typeof(String), Name = "methodName")]
         public Variable methodNameOut;
-        [Parameter(VariableType.Input, typeof(Object), Name = "value")]
+        [Parameter(VariableType.Input, typeof(object), Name = "value")]
         public Variable valueIn;
-        [Parameter(VariableType.Output, typeof(Object), Name = "value")]
+        [Parameter(VariableType.Output, typeof(object), Name = "value")]
         public Variable valueOut;
         [Parameter(VariableType.Input, typeof(SendMessageOptions), Name = "options")]
         public Variable optionsIn;
@@ -323,9 +323,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public Variable methodNameIn;
         [Parameter(VariableType.Output, typeof(String), Name = "methodName")]
         public Variable methodNameOut;
-        [Parameter(VariableType.Input, typeof(Object), Name = "value")]
+        [Parameter(VariableType.Input, typeof(object), Name = "value")]
         public Variable valueIn;
-        [Parameter(VariableType.Output, typeof(Object), Name = "value")]
+        [Parameter(VariableType.Output, typeof(object), Name = "value")]
         public Variable valueOut;
         public Variable result;
         //{GenStart}Replace Parameters=Output Name=-none- Mask=-none-^Output Name=tag Mask=-none- Name=methodName Expected=^Output Key=options Name=optionsOut Expected=^Output Key=input Name=AnimationIn Expected=^Output Key=Object Name=result Expected=^Output Key=value Name=valueOut Expected=^Output Key=error Name=errorMessage Expected=^Input Key=methodName Name=methodNameIn Expected=^Input Key=value Name=valueIn Expected=^Input Key=options Name=optionsIn Expected=
@@ -456,9 +456,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public Variable methodNameIn;
         [Parameter(VariableType.Output, typeof(String), Name = "methodName")]
         public Variable methodNameOut;
-        [Parameter(VariableType.Input, typeof(Object), Name = "parameter")]
+        [Parameter(VariableType.Input, typeof(object), Name = "parameter")]
         public Variable parameterIn;
-        [Parameter(VariableType.Output, typeof(Object), Name = "parameter")]
+        [Parameter(VariableType.Output, typeof(object), Name = "parameter")]
         public Variable parameterOut;
         [Parameter(VariableType.Input, typeof(SendMessageOptions), Name = "options")]
         public Variable optionsIn;
@@ -509,9 +509,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public Variable methodNameIn;
         [Parameter(VariableType.Output, typeof(String), Name = "methodName")]
         public Variable methodNameOut;
-        [Parameter(VariableType.Input, typeof(Object), Name = "parameter")]
+        [Parameter(VariableType.Input, typeof(object), Name = "parameter")]
         public Variable parameterIn;
-        [Parameter(VariableType.Output, typeof(Object), Name = "parameter")]
+        [Parameter(VariableType.Output, typeof(object), Name = "parameter")]
         public Variable parameterOut;
         public Variable result;
         //{GenStart}Replace Parameters=Output Name=-none- Mask=-none-^Output Name=tag Mask=-none- Name=methodName Expected=^Output Key=options Name=optionsOut Expected=^Output Key=input Name=AnimationIn Expected=^Output Key=Object Name=result Expected=^Output Key=parameter Name=parameterOut Expected=^Output Key=value Name=valueOut Expected=^Output Key=error Name=errorMessage Expected=^Input Key=methodName Name=methodNameIn Expected=^Input Key=value Name=valueIn Expected=^Input Key=parameter Name=parameterIn Expected=^Input Key=options Name=optionsIn Expected=

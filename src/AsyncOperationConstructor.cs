@@ -20,7 +20,7 @@ Output parameters:
  - result (Instance of AsyncOperation)
  - errorMessage (String)
 ")]
-[VisualLogicBlock(blockName: "Instance",packagePath: "UnityEngine/AsyncOperation", ParentName="AsyncOperation Create")]
+[VisualLogicBlock(name: "Instance",package: "UnityEngine/AsyncOperation", ParentName="AsyncOperation Create")]
 public class AsyncOperationConstructor : LogicBlock
 {
     // Output parameters

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using Obvobex.Elrivik.Runtime;
-using Obvobex.Elrivik.VisualLogicUtilities;
 using UnityEngine;
 
 #pragma warning disable 1591

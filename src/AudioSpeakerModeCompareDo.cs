@@ -15,7 +15,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 /// Tests two AudioSpeakerMode values for equality, sets result and branches on it.
 /// </summary>
 [VisualLogicBlockDescription("Compares the two AudioSpeakerMode enumerations")]
-[VisualLogicBlock(blockName: "Compare",packagePath: "UnityEngine/[Enumerations]/AudioSpeakerMode", ParentName="AudioSpeakerMode Do")]
+[VisualLogicBlock(name: "Compare",package: "UnityEngine/[Enumerations]/AudioSpeakerMode", ParentName="AudioSpeakerMode Do")]
 public class AudioSpeakerModeCompareDo : LogicBlock
 {
     // Input parameters

@@ -1,5 +1,4 @@
 using System;
-using Obvobex.Elrivik.Runtime.Utilities;
 using Obvobex.Elrivik.Runtime;
 using UnityEngine;
 

@@ -64,9 +64,9 @@ Output parameters:
         public Variable methodNameIn;
         [Parameter(VariableType.Out, typeof(String), Name = "methodName")]
         public Variable methodNameOut;
-        [Parameter(VariableType.In, typeof(Object), Name = "value")]
+        [Parameter(VariableType.In, typeof(object), Name = "value")]
         public Variable valueIn;
-        [Parameter(VariableType.Out, typeof(Object), Name = "value")]
+        [Parameter(VariableType.Out, typeof(object), Name = "value")]
         public Variable valueOut;
 
         public Variable result;
@@ -242,9 +242,9 @@ Output parameters:
         public Variable methodNameIn;
         [Parameter(VariableType.Out, typeof(String), Name = "methodName")]
         public Variable methodNameOut;
-        [Parameter(VariableType.In, typeof(Object), Name = "parameter")]
+        [Parameter(VariableType.In, typeof(object), Name = "parameter")]
         public Variable parameterIn;
-        [Parameter(VariableType.Out, typeof(Object), Name = "parameter")]
+        [Parameter(VariableType.Out, typeof(object), Name = "parameter")]
         public Variable parameterOut;
         [Parameter(VariableType.In, typeof(SendMessageOptions), Name = "options")]
         public Variable optionsIn;
@@ -304,9 +304,9 @@ Output parameters:
         public Variable methodNameIn;
         [Parameter(VariableType.Out, typeof(String), Name = "methodName")]
         public Variable methodNameOut;
-        [Parameter(VariableType.In, typeof(Object), Name = "parameter")]
+        [Parameter(VariableType.In, typeof(object), Name = "parameter")]
         public Variable parameterIn;
-        [Parameter(VariableType.Out, typeof(Object), Name = "parameter")]
+        [Parameter(VariableType.Out, typeof(object), Name = "parameter")]
         public Variable parameterOut;
 
         public Variable result;

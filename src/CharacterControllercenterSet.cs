@@ -1,6 +1,4 @@
 using UnityEngine;
-using Obvobex.Elrivik.Core.Controller;
-using Obvobex.Elrivik.Runtime.Serialization;
 using Obvobex.Elrivik.Runtime;
 
 namespace Obvobex.Elrivik.UnityEngineBlocks

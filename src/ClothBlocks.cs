@@ -6,7 +6,6 @@ using Obvobex.Elrivik.Runtime;
 
 using System;
 using Obvobex.Elrivik.Runtime;
-using Obvobex.Elrivik.Runtime.Converter;
 // UnityEngine
 using Object = UnityEngine.Object;
 

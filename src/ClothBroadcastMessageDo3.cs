@@ -1,7 +1,5 @@
 using System;
 using UnityEngine;
-using Obvobex.Elrivik.Core.Controller;
-using Obvobex.Elrivik.Runtime.Serialization;
 using Obvobex.Elrivik.Runtime;
 
 namespace Obvobex.Elrivik.UnityEngineBlocks

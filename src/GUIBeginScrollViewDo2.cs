@@ -1,7 +1,6 @@
 using UnityEngine;
 
 using Obvobex.Elrivik.Runtime;
-using Obvobex.Elrivik.Runtime.Platform;
 
 namespace Obvobex.Elrivik.UnityEngineBlocks
 {

@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using Obvobex.Elrivik;
 using Obvobex.Elrivik.Runtime;
-using Obvobex.Elrivik.BlockDescriptions;
 
 namespace Obvobex.Elrivik.UnityEngineBlocks
 {

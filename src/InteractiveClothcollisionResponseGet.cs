@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using Obvobex.Elrivik.Runtime;
-using Obvobex.Elrivik.UnityEngineBlocks.Utils;
 
 
 namespace Obvobex.Elrivik.UnityEngineBlocks

@@ -1,7 +1,6 @@
 using System;
 using Obvobex.Elrivik.Runtime;
 using UnityEngine;
-using UnityEngine.Rendering;
 namespace Obvobex.Elrivik.UnityEngineBlocks
 {
 	/// <summary>

@@ -1,6 +1,5 @@
 using Obvobex.Elrivik.Runtime;
 using UnityEngine;
-using UnityEngine.Rendering;
 namespace Obvobex.Elrivik.UnityEngineBlocks
 {
 	/// <summary>

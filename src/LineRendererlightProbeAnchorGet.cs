@@ -1,5 +1,4 @@
 using Obvobex.Elrivik.Runtime;
-using Obvobex.Elrivik.Runtime.Debugging;
 using UnityEngine;
 using Vector2 = UnityEngine.Vector2;
 using Vector3 = UnityEngine.Vector3;

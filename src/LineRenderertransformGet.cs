@@ -1,6 +1,5 @@
 using System;
 using Obvobex.Elrivik.Runtime;
-using Obvobex.Elrivik.Runtime.Debugging;
 using UnityEngine;
 using Vector2 = UnityEngine.Vector2;
 using Vector3 = UnityEngine.Vector3;

@@ -1,6 +1,5 @@
 using System;
 using Obvobex.Elrivik.Runtime;
-using Obvobex.Elrivik.Runtime.Utils;
 using UnityEngine;
 
 namespace Obvobex.Elrivik.UnityEngineBlocks

@@ -4,8 +4,6 @@ using UnityEngine;
 
 using Obvobex.Elrivik;
 using Obvobex.Elrivik.Runtime;
-using Obvobex.Elrivik.Utility;
-using Obvobex.Elrivik.Diagnostics;
 
 namespace Obvobex.Elrivik.UnityEngineBlocks
 {

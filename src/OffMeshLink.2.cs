@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 
 using Obvobex.Elrivik.Runtime;
-using Obvobex.Elrivik.Serialization;
 
 using UnityEngine;
 

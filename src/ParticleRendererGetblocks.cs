@@ -8,7 +8,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	//Return the ParticleRenderMode value of the referenced ParticleRenderer.
 	[VisualLogicBlockAttribute(
 		name: "particleRenderMode",
-		path: "UnityEngine/ParticleRenderer",
+		package: "UnityEngine/ParticleRenderer",
 		ParentName = "ParticleRenderer Get"
 		)]
 	[VisualLogicBlockDescriptionAttribute("Return particleRenderMode (ParticleRenderMode) property of ParticleRenderer")]
@@ -57,7 +57,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	//Sets the ParticleRenderMode value of the referenced ParticleRenderer.
 	[VisualLogicBlockAttribute(
 		name: "particleRenderMode",
-		path: "UnityEngine/ParticleRenderer",
+		package: "UnityEngine/ParticleRenderer",
 		ParentName = "ParticleRenderer Set"
 		)]
 	[VisualLogicBlockDescriptionAttribute("Sets particleRenderMode (ParticleRenderMode) property of ParticleRenderer")]
@@ -106,7 +106,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	//Return the LengthScale float value of the referenced ParticleRenderer.
 	[VisualLogicBlockAttribute(
 		name: "lengthScale",
-		path: "UnityEngine/ParticleRenderer",
+		package: "UnityEngine/ParticleRenderer",
 		ParentName = "ParticleRenderer Get"
 		)]
 	[VisualLogicBlockDescriptionAttribute("Return lengthScale (Single) property of ParticleRenderer")]
@@ -152,7 +152,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	//Sets the LengthScale float value of the referenced ParticleRenderer.
 	[VisualLogicBlockAttribute(
 		name: "lengthScale",
-		path: "UnityEngine/ParticleRenderer",
+		package: "UnityEngine/ParticleRenderer",
 		ParentName = "ParticleRenderer Set"
 		)]
 	[VisualLogicBlockDescriptionAttribute("Sets lengthScale (Single) property of ParticleRenderer")]
@@ -200,7 +200,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	//Return the VelocityScale float value of the referenced ParticleRenderer.
 	[VisualLogicBlockAttribute(
 		name: "velocityScale",
-		path: "UnityEngine/ParticleRenderer",
+		package: "UnityEngine/ParticleRenderer",
 		ParentName = "ParticleRenderer Get"
 		)]
 	[VisualLogicBlockDescriptionAttribute("Return velocityScale (Single) property of ParticleRenderer")]
@@ -246,7 +246,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	//Sets the VelocityScale float value of the referenced ParticleRenderer.
 	[VisualLogicBlockAttribute(
 		name: "velocityScale",
-		path: "UnityEngine/ParticleRenderer",
+		package: "UnityEngine/ParticleRenderer",
 		ParentName = "ParticleRenderer Set"
 		)]
 	[VisualLogicBlockDescriptionAttribute("Sets velocityScale (Single) property of ParticleRenderer")]
@@ -294,7 +294,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	//Return the CameraVelocityScale float value of the referenced ParticleRenderer.
 	[VisualLogicBlockAttribute(
 		name: "cameraVelocityScale",
-		path: "UnityEngine/ParticleRenderer",
+		package: "UnityEngine/ParticleRenderer",
 		ParentName = "ParticleRenderer Get"
 		)]
 	[VisualLogicBlockDescriptionAttribute("Return cameraVelocityScale (Single) property of ParticleRenderer")]
@@ -340,7 +340,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	//Sets the CameraVelocityScale float value of the referenced ParticleRenderer.
 	[VisualLogicBlockAttribute(
 		name: "cameraVelocityScale",
-		path: "UnityEngine/ParticleRenderer",
+		package: "UnityEngine/ParticleRenderer",
 		ParentName = "ParticleRenderer Set"
 		)]
 	[VisualLogicBlockDescriptionAttribute("Sets cameraVelocityScale (Single) property of ParticleRenderer")]

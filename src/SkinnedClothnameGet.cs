@@ -1,7 +1,6 @@
 using System;
 
 using UnityEngine;
-using Obvobex.Elrivik.Considerations;
 using Obvobex.Elrivik.Runtime;
 
 namespace Obvobex.Elrivik.UnityEngineBlocks

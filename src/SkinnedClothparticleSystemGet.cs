@@ -1,5 +1,4 @@
 using UnityEngine;
-using Obvobex.Elrivik.Considerations;
 using Obvobex.Elrivik.Runtime;
 
 namespace Obvobex.Elrivik.UnityEngineBlocks

@@ -1,7 +1,6 @@
 using System;
 using Obvobex.Elrivik;
 using Obvobex.Elrivik.Runtime;
-using Obvobex.Elrivik.Runtime.SecurityAttributes;
 using UnityEngine;
 using Obvobex.Elrivik.UnityEngineBlocks;
 
@@ -17,7 +16,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     {
 		public Variable SkinnedClothIn;
 		public Variable stretchingstiffnessOut;
-		[ParameterAttribute(VariableType.Out, (Type)typeof(string), (string)null, (bool)false, false, Name = "Error Message")]
+		[ParameterAttribute(VariableType.Out, typeof(string), (string)null, (bool)false, false, Name = "Error Message")]
 		public Variable errorMessage;
 		
 		public override void OnInitializeDefaultData()

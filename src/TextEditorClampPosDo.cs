@@ -1,6 +1,5 @@
 using UnityEngine;
 using Obvobex.Elrivik.Runtime;
-using XblastLoadingEditorInstance = Obvobex.Elrivik.Runtime.VisualLogicEditorInstance;
 
 /*
  * Warning!  This class is auto-generated file!

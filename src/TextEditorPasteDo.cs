@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using Obvobex.Elrivik.Runtime;
-using XblastLoadingEditorInstance = Obvobex.Elrivik.Runtime.VisualLogicEditorInstance;
 
 /*
  * Warning!  This class is auto-generated file!

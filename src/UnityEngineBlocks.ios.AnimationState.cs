@@ -6,7 +6,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 {
 // AnimationState.get_enabled
 	[VisualLogicBlock("enabled", "UnityEngine/AnimationState", ParentName="AnimationState Get")]
-	[@VisualLogicBlockDescription("Return enabled (Boolean) property of AnimationState")]
+	[VisualLogicBlockDescription("Return enabled (Boolean) property of AnimationState")]
 	public class AnimationStateenabledGet : Obvobex.Elrivik.Runtime.LogicBlock { 
 		public Obvobex.Elrivik.Runtime.Variable AnimationStateIn;
 		[Parameter(VariableType.Output, typeof(Boolean), Name="enabled")]

@@ -7,7 +7,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 {
 // Collision.get_relativeVelocity
 	[VisualLogicBlock("relativeVelocity", "UnityEngine/Collision", ParentName="Collision Get")]
-	[@VisualLogicBlockDescription("Return relativeVelocity (Vector3) property of Collision")]
+	[VisualLogicBlockDescription("Return relativeVelocity (Vector3) property of Collision")]
 	public class CollisionrelativeVelocityGet : Obvobex.Elrivik.Runtime.LogicBlock { 
 		public Obvobex.Elrivik.Runtime.Variable CollisionIn;
 		public Obvobex.Elrivik.Runtime.Variable relativevelocityOut;
@@ -48,7 +48,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	}
 // Collision.get_rigidbody
 	[VisualLogicBlock("rigidbody", "UnityEngine/Collision", ParentName="Collision Get")]
-	[@VisualLogicBlockDescription("Return rigidbody (Rigidbody) property of Collision")]
+	[VisualLogicBlockDescription("Return rigidbody (Rigidbody) property of Collision")]
 	public class CollisionrigidbodyGet : Obvobex.Elrivik.Runtime.LogicBlock { 
 		public Obvobex.Elrivik.Runtime.Variable CollisionIn;
 		[Parameter(VariableType.Output, typeof(Rigidbody), Name="rigidbody")]
@@ -84,7 +84,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	}
 // Collision.get_collider
 	[VisualLogicBlock("collider", "UnityEngine/Collision", ParentName="Collision Get")]
-	[@VisualLogicBlockDescription("Return collider (Collider) property of Collision")]
+	[VisualLogicBlockDescription("Return collider (Collider) property of Collision")]
 	public class CollisioncolliderGet : Obvobex.Elrivik.Runtime.LogicBlock { 
 		public Obvobex.Elrivik.Runtime.Variable CollisionIn;
 		[Parameter(VariableType.Output, typeof(Collider), Name="collider")]
@@ -117,7 +117,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	}
 // Collision.get_transform
 	[VisualLogicBlock("transform", "UnityEngine/Collision", ParentName="Collision Get")]
-	[@VisualLogicBlockDescription("Return transform (Transform) property of Collision")]
+	[VisualLogicBlockDescription("Return transform (Transform) property of Collision")]
 	public class CollisiontransformGet : Obvobex.Elrivik.Runtime.LogicBlock { 
 		public Obvobex.Elrivik.Runtime.Variable CollisionIn;
 		[Parameter(VariableType.Output, typeof(Transform), Name="transform")]
@@ -150,7 +150,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	}
 // Collision.get_gameObject
 	[VisualLogicBlock("gameObject", "UnityEngine/Collision", ParentName="Collision Get")]
-	[@VisualLogicBlockDescription("Return gameObject (GameObject) property of Collision")]
+	[VisualLogicBlockDescription("Return gameObject (GameObject) property of Collision")]
 	public class CollisiongameObjectGet : Obvobex.Elrivik.Runtime.LogicBlock { 
 		public Obvobex.Elrivik.Runtime.Variable CollisionIn;
 		[Parameter(VariableType.Output, typeof(GameObject), Name="gameObject")]
@@ -183,7 +183,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	}
 // Collision.get_contacts
 	[VisualLogicBlock("contacts", "UnityEngine/Collision", ParentName="Collision Get")]
-	[@VisualLogicBlockDescription("Return contacts (ContactPoint[]) property of Collision")]
+	[VisualLogicBlockDescription("Return contacts (ContactPoint[]) property of Collision")]
 	public class CollisioncontactsGet : Obvobex.Elrivik.Runtime.LogicBlock { 
 		public Obvobex.Elrivik.Runtime.Variable CollisionIn;
 		public Obvobex.Elrivik.Runtime.Variable contactsOut;
@@ -217,7 +217,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	}
 // Collision.get_impactForceSum
 	[VisualLogicBlock("impactForceSum", "UnityEngine/Collision", ParentName="Collision Get")]
-	[@VisualLogicBlockDescription("Return impactForceSum (Vector3) property of Collision")]
+	[VisualLogicBlockDescription("Return impactForceSum (Vector3) property of Collision")]
 	public class CollisionimpactForceSumGet : Obvobex.Elrivik.Runtime.LogicBlock { 
 		public Obvobex.Elrivik.Runtime.Variable CollisionIn;
 		public Obvobex.Elrivik.Runtime.Variable impactforcesumOut;
@@ -250,7 +250,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	}
 // Collision.get_frictionForceSum
 	[VisualLogicBlock("frictionForceSum", "UnityEngine/Collision", ParentName="Collision Get")]
-	[@VisualLogicBlockDescription("Return frictionForceSum (Vector3) property of Collision")]
+	[VisualLogicBlockDescription("Return frictionForceSum (Vector3) property of Collision")]
 	public class CollisionfrictionForceSumGet : Obvobex.Elrivik.Runtime.LogicBlock { 
 		public Obvobex.Elrivik.Runtime.Variable CollisionIn;
 		public Obvobex.Elrivik.Runtime.Variable frictionforcesumOut;
@@ -282,7 +282,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	}
 // Collision.GetEnumerator
 	[VisualLogicBlock("GetEnumerator", "UnityEngine/Collision", ParentName="Collision Do")]
-	[@VisualLogicBlockDescription(@"Collision.GetEnumerator()
+	[VisualLogicBlockDescription(@"Collision.GetEnumerator()
 
 Input parameters:
  - Collision Instance (Collision)

@@ -6,7 +6,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 {
 // FilterMode.Compare
 	[VisualLogicBlock("Compare", "UnityEngine/[Enumerations]/FilterMode", ParentName="FilterMode Do")]
-	[@VisualLogicBlockDescription("Compares the two FilterMode enumerations")]
+	[VisualLogicBlockDescription("Compares the two FilterMode enumerations")]
 	public class FilterModeCompareDo : Obvobex.Elrivik.Runtime.LogicBlock { 
 		public Obvobex.Elrivik.Runtime.Variable lhs;
 		public Obvobex.Elrivik.Runtime.Variable rhs;

@@ -6,7 +6,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 {
 // FullScreenMovieControlMode.Compare
 	[VisualLogicBlock("Compare", "UnityEngine/[Enumerations]/FullScreenMovieControlMode", ParentName="FullScreenMovieControlMode Do")]
-	[@VisualLogicBlockDescription("Compares the two FullScreenMovieControlMode enumerations")]
+	[VisualLogicBlockDescription("Compares the two FullScreenMovieControlMode enumerations")]
 	public class FullScreenMovieControlModeCompareDo : Obvobex.Elrivik.Runtime.LogicBlock { 
 		public Obvobex.Elrivik.Runtime.Variable lhs;
 		public Obvobex.Elrivik.Runtime.Variable rhs;

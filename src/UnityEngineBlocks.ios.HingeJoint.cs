@@ -20,7 +20,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	///</Description>
 	[VisualLogicBlock("BroadcastMessage", "UnityEngine/HingeJoint", ParentName="[Inherited] HingeJoint Do")]
 	[System.Obsolete()]
-	[@VisualLogicBlockDescription(@"HingeJoint.BroadcastMessage()
+	[VisualLogicBlockDescription(@"HingeJoint.BroadcastMessage()
 
 Input parameters:
  - HingeJoint Instance (HingeJoint)
@@ -110,7 +110,7 @@ Output parameters:
 	///</Description>
 	[VisualLogicBlock("BroadcastMessage", "UnityEngine/HingeJoint", ParentName="[Inherited] HingeJoint Do")]
 	[System.Obsolete()]
-	[@VisualLogicBlockDescription(@"HingeJoint.BroadcastMessage()
+	[VisualLogicBlockDescription(@"HingeJoint.BroadcastMessage()
 
 Input parameters:
  - HingeJoint Instance (HingeJoint)
@@ -180,7 +180,7 @@ Output parameters:
 	///</Description>
 	[VisualLogicBlock("BroadcastMessage", "UnityEngine/HingeJoint", ParentName="[Inherited] HingeJoint Do")]
 	[System.Obsolete()]
-	[@VisualLogicBlockDescription(@"HingeJoint.BroadcastMessage()
+	[VisualLogicBlockDescription(@"HingeJoint.BroadcastMessage()
 
 Input parameters:
  - HingeJoint Instance (HingeJoint)
@@ -242,7 +242,7 @@ Output parameters:
 	///</Description>
 	[VisualLogicBlock("BroadcastMessage", "UnityEngine/HingeJoint", ParentName="[Inherited] HingeJoint Do")]
 	[System.Obsolete()]
-	[@VisualLogicBlockDescription(@"HingeJoint.BroadcastMessage()
+	[VisualLogicBlockDescription(@"HingeJoint.BroadcastMessage()
 
 Input parameters:
  - HingeJoint Instance (HingeJoint)
@@ -310,7 +310,7 @@ Output parameters:
 	///</Description>
 	[VisualLogicBlock("GetInstanceID", "UnityEngine/HingeJoint", ParentName="[Inherited] HingeJoint Do")]
 	[System.Obsolete()]
-	[@VisualLogicBlockDescription(@"HingeJoint.GetInstanceID()
+	[VisualLogicBlockDescription(@"HingeJoint.GetInstanceID()
 
 Input parameters:
  - HingeJoint Instance (HingeJoint)

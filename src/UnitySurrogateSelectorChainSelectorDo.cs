@@ -1,6 +1,5 @@
 using Obvobex.Elrivik.Runtime;
 using System.Runtime.Serialization;
-using UnityEngine.Serialization;
 
 namespace Obvobex.Elrivik.UnityEngineBlocks
 {

@@ -1,5 +1,4 @@
 using Obvobex.Elrivik.Runtime;
-using UnityEngine.Serialization;
 
 namespace Obvobex.Elrivik.UnityEngineBlocks
 {

@@ -1,7 +1,6 @@
 using System;
 using Obvobex.Elrivik;
 using Obvobex.Elrivik.Runtime;
-using Obvobex.Elrivik.Runtime.SecurityAttributes;
 using UnityEngine;
 using Obvobex.Elrivik.UnityEngineBlocks;
 
@@ -17,7 +16,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     {
 		public Variable lhs;
 		public Variable rhs;
-		[ParameterAttribute(VariableType.Out, (Type)typeof(bool), (string)null, (bool)false, false, Name = "result")]
+		[ParameterAttribute(VariableType.Out, typeof(bool), (string)null, (bool)false, false, Name = "result")]
 		public Variable result;
 		
 		public override void OnInitializeDefaultData()

@@ -1,7 +1,6 @@
 using System;
 using Obvobex.Elrivik;
 using Obvobex.Elrivik.Runtime;
-using Obvobex.Elrivik.Runtime.SecurityAttributes;
 using UnityEngine;
 using Obvobex.Elrivik.UnityEngineBlocks;
 
@@ -17,9 +16,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public class WheelColliderGetInstanceIDDo : LogicBlock
     {
 		public Variable WheelColliderIn;
-		[ParameterAttribute(VariableType.Out, (Type)typeof(string), (string)null, (bool)false, false, Name = "Error Message")]
+		[ParameterAttribute(VariableType.Out, typeof(string), (string)null, (bool)false, false, Name = "Error Message")]
 		public Variable errorMessage;
-		[ParameterAttribute(VariableType.Out, (Type)typeof(int), (string)null, (bool)false, false, Name = "result")]
+		[ParameterAttribute(VariableType.Out, typeof(int), (string)null, (bool)false, false, Name = "result")]
 		public Variable result;
 		
 		public override void OnInitializeDefaultData()

@@ -1,7 +1,6 @@
 using System;
 using Obvobex.Elrivik;
 using Obvobex.Elrivik.Runtime;
-using Obvobex.Elrivik.Runtime.SecurityAttributes;
 using UnityEngine;
 using Obvobex.Elrivik.UnityEngineBlocks;
 
@@ -17,15 +16,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public class WheelColliderBroadcastMessageDo3 : LogicBlock
     {
 		public Variable WheelColliderIn;
-		[ParameterAttribute(VariableType.Out, (Type)typeof(string), (string)null, (bool)false, false, Name = "Error Message")]
+		[ParameterAttribute(VariableType.Out, typeof(string), (string)null, (bool)false, false, Name = "Error Message")]
 		public Variable errorMessage;
-		[ParameterAttribute(VariableType.In, (Type)typeof(string), (string)null, (bool)false, false, Name = "methodName")]
+		[ParameterAttribute(VariableType.In, typeof(string), (string)null, (bool)false, false, Name = "methodName")]
 		public Variable methodNameIn;
-		[ParameterAttribute(VariableType.Out, (Type)typeof(string), (string)null, (bool)false, false, Name = "methodName")]
+		[ParameterAttribute(VariableType.Out, typeof(string), (string)null, (bool)false, false, Name = "methodName")]
 		public Variable methodNameOut;
-		[ParameterAttribute(VariableType.In, (Type)typeof(SendMessageOptions), (string)null, (bool)false, false, Name = "options")]
+		[ParameterAttribute(VariableType.In, typeof(SendMessageOptions), (string)null, (bool)false, false, Name = "options")]
 		public Variable optionsIn;
-		[ParameterAttribute(VariableType.Out, (Type)typeof(SendMessageOptions), (string)null, (bool)false, false, Name = "options")]
+		[ParameterAttribute(VariableType.Out, typeof(SendMessageOptions), (string)null, (bool)false, false, Name = "options")]
 		public Variable optionsOut;
 		public Variable result;
 		

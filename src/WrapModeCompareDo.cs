@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using Obvobex.Elrivik.Runtime;
-using Obvobex.Elrivik.VisualLogicUtilities;
 using UnityEngine;
 
 #pragma warning disable 1591

@@ -8,14 +8,26 @@ namespace Obvobex.Elrivik.Runtime
     {
         public VisualLogicBlockAttribute() { }
 
-        public VisualLogicBlockAttribute(string name, string path)
+        public VisualLogicBlockAttribute(string name)
         {
             Name = name;
-            Path = path;
+        }
+
+        public VisualLogicBlockAttribute(string name, string package)
+        {
+            Name = name;
+            Path = package;
+        }
+
+        public VisualLogicBlockAttribute(string name, string package, string[] tags) : this(name, package)
+        {
+            Tags = tags;
         }
 
         public string Name { get; set; }
         public string Path { get; set; }
+        public string Module { get => Path; set => Path = value; }
+        public string[] Tags { get; }
         public string ParentName { get; set; }
     }
 
@@ -43,10 +55,29 @@ namespace Obvobex.Elrivik.Runtime
 
         public ParameterAttribute(VariableType type) : this(type, null) { }
 
+        public ParameterAttribute(int type, Type classType) : this((VariableType)type, classType) { }
+
+        public ParameterAttribute(Type classType, VariableType type) : this(type, classType) { }
+
+        public ParameterAttribute(string name, VariableType type, Type classType) : this(type, classType)
+        {
+            Name = name;
+        }
+
+        public ParameterAttribute(VariableType type, Type classType, string defaultValue, bool hidden, bool required) : this(type, classType)
+        {
+            DefaultValue = defaultValue;
+            Hidden = hidden;
+            Required = required;
+        }
+
         public VariableType VariableType { get; set; }
         public Type ClassType { get; set; }
         public Type Type { get => ClassType; set => ClassType = value; }
         public string Name { get; set; }
+        public string DefaultValue { get; }
+        public bool Hidden { get; }
+        public bool Required { get; }
     }
 
     /// <summary>Names the block's method that computes a variable's value on every read.</summary>
