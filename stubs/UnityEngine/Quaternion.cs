@@ -207,7 +207,8 @@ namespace UnityEngine
         {
             float angle = Angle(from, to);
             if (angle == 0f) return to;
-            return SlerpUnclamped(from, to, Math.Min(1f, maxDegreesDelta / angle));
+            // Never past to; a negative step turns away, at most until opposite (180 degrees off).
+            return SlerpUnclamped(from, to, Mathf.Clamp(maxDegreesDelta / angle, (angle - 180f) / angle, 1f));
         }
 
         public static Quaternion operator *(Quaternion l, Quaternion r)
