@@ -105,6 +105,9 @@ namespace Obvobex.Elrivik.Runtime
                 outputTriggers.Add(name);
         }
 
+        /// <summary>Registers an output trigger with the names of the outputs it carries.</summary>
+        protected void RegisterOutputTrigger(string name, string[] outputs) => RegisterOutputTrigger(name);
+
         /// <summary>Fires the first registered output trigger.</summary>
         protected void ActivateTrigger()
         {
