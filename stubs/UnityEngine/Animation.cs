@@ -19,7 +19,7 @@ namespace UnityEngine
         public AnimationCullingType cullingType { get; set; }
         public Bounds localBounds { get; set; }
 
-        public AnimationState this[string name]
+        internal AnimationState this[string name]
         {
             get { return states.Find(s => s.name == name); }
         }
