@@ -49,15 +49,6 @@ namespace UnityEngine
             get { return playing; }
         }
 
-        public bool isPaused
-        {
-            get { return paused; }
-        }
-
-        public bool isStopped
-        {
-            get { return !playing && !paused; }
-        }
 
         public int particleCount
         {
@@ -137,7 +128,7 @@ namespace UnityEngine
         {
             foreach (ParticleSystem system in Systems(withChildren))
             {
-                if (!system.isStopped || system.particles.Count > 0)
+                if (system.playing || system.paused || system.particles.Count > 0)
                     return true;
             }
             return false;
