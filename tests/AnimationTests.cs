@@ -83,6 +83,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks.Tests
             missing.AnimationIn.Value = animation;
             missing.animationIn.Value = "fly";
             Assert.Equal(new[] { "FALSE" }, Run(missing));
+
+            var setClip = new AnimationclipSet();
+            var playDefault = new AnimationPlayDo();
+            setClip.AnimationIn.Value = animation;
+            setClip.clipIn.Value = Clip(1f);
+            playDefault.AnimationIn = setClip.AnimationOut;
+            setClip.Connect("Exit", playDefault);
+            var fired = Watch(playDefault);
+            setClip.Enter();
+            Assert.Equal(new[] { "TRUE" }, fired);
+            Assert.True(animation.isPlaying);
         }
 
         [Fact]

@@ -12,7 +12,19 @@ namespace UnityEngine
     {
         List<AnimationState> states = new List<AnimationState>();
 
-        public AnimationClip clip { get; set; }
+        AnimationClip defaultClip;
+
+        /// <summary>The clip Play() plays; setting it adds a state for it under its name when none holds it.</summary>
+        public AnimationClip clip
+        {
+            get { return defaultClip; }
+            set
+            {
+                defaultClip = value;
+                if (value != null && !states.Exists(s => s.clip == value))
+                    AddClip(value, value.name);
+            }
+        }
         public bool playAutomatically { get; set; } = true;
         public WrapMode wrapMode { get; set; }
         public bool animatePhysics { get; set; }
