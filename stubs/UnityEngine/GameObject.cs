@@ -37,6 +37,8 @@ namespace UnityEngine
             get { return (Transform)components[0]; }
         }
 
+        public GameObject gameObject { get { return this; } }
+
         public string tag { get; set; } = "Untagged";
 
         public int layer { get; set; }

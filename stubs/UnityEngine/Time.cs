@@ -5,5 +5,12 @@ namespace UnityEngine
     public sealed class Time
     {
         public static float deltaTime { get { return 0.02f; } }
+        public static float smoothDeltaTime { get { return deltaTime; } }
+        public static float timeScale { get; set; } = 1f;
+        public static int captureFramerate { get; set; }
+        public static int frameCount { get { return 0; } }
+        public static int renderedFrameCount { get { return 0; } }
+        public static float realtimeSinceStartup { get { return (float)s_Clock.Elapsed.TotalSeconds; } }
+        static readonly System.Diagnostics.Stopwatch s_Clock = System.Diagnostics.Stopwatch.StartNew();
     }
 }

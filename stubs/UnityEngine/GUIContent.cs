@@ -1,0 +1,28 @@
+// A plain stand-in for the Unity engine: only what the blocks call.
+namespace UnityEngine
+{
+    public class GUIContent
+    {
+        public static GUIContent none = new GUIContent("");
+
+        public string text;
+        public Texture image;
+        public string tooltip;
+
+        public GUIContent() : this("", null, "") { }
+        public GUIContent(string text) : this(text, null, "") { }
+        public GUIContent(Texture image) : this("", image, "") { }
+        public GUIContent(string text, Texture image) : this(text, image, "") { }
+        public GUIContent(string text, string tooltip) : this(text, null, tooltip) { }
+        public GUIContent(Texture image, string tooltip) : this("", image, tooltip) { }
+
+        public GUIContent(string text, Texture image, string tooltip)
+        {
+            this.text = text;
+            this.image = image;
+            this.tooltip = tooltip;
+        }
+
+        public GUIContent(GUIContent src) : this(src.text, src.image, src.tooltip) { }
+    }
+}
