@@ -37,7 +37,10 @@ namespace UnityEngine
             get { return (Transform)components[0]; }
         }
 
-        public GameObject gameObject { get { return this; } }
+        public GameObject gameObject
+        {
+            get { return this; }
+        }
 
         public string tag { get; set; } = "Untagged";
 
