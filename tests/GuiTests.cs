@@ -8,35 +8,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks.Tests
 {
     public class GuiTests
     {
-        /// <summary>A block of the test's own: counts its entries and runs an action on each.</summary>
-        class Probe : LogicBlock
+        /// <summary>A block of the test's own that notes whether stack handling is on when it is entered.</summary>
+        class StackProbe : LogicBlock
         {
-            readonly Action action;
-            public int Count;
-
-            public Probe(Action action = null) { this.action = action; }
+            public bool? StackHandlingSeen;
 
             [EntryTrigger]
-            public void In()
-            {
-                Count++;
-                action?.Invoke();
-            }
+            public void In() => StackHandlingSeen = StackHandling;
         }
 
-        /// <summary>Wires a probe to each output trigger, enters the block and names the triggers that fired.</summary>
-        static string Run(LogicBlock block)
-        {
-            var probes = new Dictionary<string, Probe>();
-            foreach (var trigger in block.OutputTriggers)
-                block.Connect(trigger, probes[trigger] = new Probe());
-            block.Enter();
-            var fired = new List<string>();
-            foreach (var pair in probes)
-                if (pair.Value.Count > 0)
-                    fired.Add(pair.Key);
-            return string.Join(",", fired);
-        }
+        static string Run(LogicBlock block) => string.Join(",", TestHost.Run(block));
 
         [Fact]
         public void ControlsReturnTheirInputState()
@@ -75,13 +56,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks.Tests
             group.positionIn.Value = new Rect(10, 20, 100, 100);
             var toScreen = new GUIUtilityGUIToScreenPointDo();
             toScreen.guiPointIn.Value = new Vector2(1, 2);
-            bool stackHandling = true;
+            var probe = new StackProbe();
             group.Connect("Exit", toScreen);
-            group.Connect("Exit", new Probe(() => stackHandling = LogicBlock.StackHandling));
+            group.Connect("Exit", probe);
 
             group.Enter();
 
-            Assert.False(stackHandling);
+            Assert.False(probe.StackHandlingSeen);
             Assert.True(LogicBlock.StackHandling);
             Assert.Equal(new Vector2(11, 22), toScreen.result.Value);
             toScreen.Enter();
