@@ -7,7 +7,7 @@ namespace UnityEngine
     /// <summary>Curves bound to properties, and events; it lasts until its last key.</summary>
     public class AnimationClip : Object
     {
-        readonly List<AnimationCurve> curves = new List<AnimationCurve>();
+        readonly Dictionary<string, AnimationCurve> curves = new Dictionary<string, AnimationCurve>();
         readonly List<AnimationEvent> events = new List<AnimationEvent>();
 
         public float frameRate { get; set; } = 60f;
@@ -19,7 +19,7 @@ namespace UnityEngine
             get
             {
                 float last = 0f;
-                foreach (AnimationCurve curve in curves)
+                foreach (AnimationCurve curve in curves.Values)
                 {
                     if (curve.length > 0)
                         last = Math.Max(last, curve[curve.length - 1].time);
@@ -28,10 +28,14 @@ namespace UnityEngine
             }
         }
 
+        /// <summary>Binds the curve to the property of the path's component; a null curve unbinds it.</summary>
         public void SetCurve(string relativePath, Type type, string propertyName, AnimationCurve curve)
         {
+            string key = relativePath + "/" + type + "." + propertyName;
             if (curve != null)
-                curves.Add(curve);
+                curves[key] = curve;
+            else
+                curves.Remove(key);
         }
 
         public void ClearCurves()
