@@ -1,4 +1,5 @@
 using Obvobex.Elrivik.Runtime;
+using UnityEngine.Serialization;
 
 namespace Obvobex.Elrivik.UnityEngineBlocks
 {

@@ -1,5 +1,6 @@
 using Obvobex.Elrivik.Runtime;
 using System.Runtime.Serialization;
+using UnityEngine.Serialization;
 
 namespace Obvobex.Elrivik.UnityEngineBlocks
 {

@@ -3,5 +3,6 @@ namespace UnityEngine
 {
     public class Renderer : Component
     {
+        public bool isPartOfStaticBatch { get; internal set; }
     }
 }
