@@ -1,7 +1,7 @@
 // A plain stand-in for the Unity engine: only what the blocks call.
 namespace UnityEngine
 {
-    /// <summary>The profiler. There is none here (not supported): the settings are kept, nothing is sampled.</summary>
+    /// <summary>The profiler. There is none here (not supported): the settings are kept.</summary>
     public sealed class Profiler
     {
         public static bool supported
@@ -18,22 +18,6 @@ namespace UnityEngine
         public static uint usedHeapSize
         {
             get { return 0; }
-        }
-
-        public static void AddFramesFromFile(string file)
-        {
-        }
-
-        public static void BeginSample(string name)
-        {
-        }
-
-        public static void BeginSample(string name, Object targetObject)
-        {
-        }
-
-        public static void EndSample()
-        {
         }
     }
 }
