@@ -3,5 +3,9 @@ namespace UnityEngine
 {
     public class ConstantForce : Behaviour
     {
+        public Vector3 force { get; set; }
+        public Vector3 relativeForce { get; set; }
+        public Vector3 torque { get; set; }
+        public Vector3 relativeTorque { get; set; }
     }
 }

@@ -1,0 +1,10 @@
+// A plain stand-in for the Unity engine: only what the blocks call.
+namespace UnityEngine
+{
+    public struct JointSpring
+    {
+        public float spring;
+        public float damper;
+        public float targetPosition;
+    }
+}
