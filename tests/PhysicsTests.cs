@@ -2,43 +2,13 @@ using System.Collections.Generic;
 using Obvobex.Elrivik.Runtime;
 using UnityEngine;
 using Xunit;
+using static Obvobex.Elrivik.UnityEngineBlocks.Tests.TestHost;
 
 namespace Obvobex.Elrivik.UnityEngineBlocks.Tests
 {
     /// <summary>The physics part's jobs, run through real blocks wired as a host wires them.</summary>
     public class PhysicsTests
     {
-        class Recorder : LogicBlock
-        {
-            readonly List<string> fired;
-            readonly string trigger;
-
-            public Recorder(List<string> fired, string trigger)
-            {
-                this.fired = fired;
-                this.trigger = trigger;
-            }
-
-            [EntryTrigger]
-            public void In() => fired.Add(trigger);
-        }
-
-        /// <summary>Wires a recorder to each output trigger of the block; returns what fires.</summary>
-        static List<string> Watch(LogicBlock block)
-        {
-            var fired = new List<string>();
-            foreach (var trigger in block.OutputTriggers)
-                block.Connect(trigger, new Recorder(fired, trigger));
-            return fired;
-        }
-
-        static List<string> Run(LogicBlock block)
-        {
-            var fired = Watch(block);
-            block.Enter();
-            return fired;
-        }
-
         static T Make<T>(Vector3 position) where T : Component
         {
             var go = new GameObject("body");
