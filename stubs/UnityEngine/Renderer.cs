@@ -48,10 +48,7 @@ namespace UnityEngine
             get { return false; }
         }
 
-        public bool isPartOfStaticBatch
-        {
-            get { return false; }
-        }
+        public bool isPartOfStaticBatch { get; internal set; }
 
         public Bounds bounds
         {
