@@ -1,0 +1,5 @@
+// A plain stand-in for the Unity engine: only what the blocks call.
+namespace UnityEngine
+{
+    public enum FullScreenMovieScalingMode { }
+}
