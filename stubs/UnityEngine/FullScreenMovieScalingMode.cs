@@ -1,5 +1,11 @@
 // A plain stand-in for the Unity engine: only what the blocks call.
 namespace UnityEngine
 {
-    public enum FullScreenMovieScalingMode { }
+    public enum FullScreenMovieScalingMode
+    {
+        None,
+        AspectFit,
+        AspectFill,
+        Fill
+    }
 }
