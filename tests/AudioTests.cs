@@ -4,27 +4,12 @@ using System.Linq;
 using Obvobex.Elrivik.Runtime;
 using UnityEngine;
 using Xunit;
+using static Obvobex.Elrivik.UnityEngineBlocks.Tests.TestHost;
 
 namespace Obvobex.Elrivik.UnityEngineBlocks.Tests
 {
     public class AudioTests
     {
-        /// <summary>Records the name of the trigger it is wired to, when entered.</summary>
-        class Recorder : LogicBlock
-        {
-            readonly List<string> log;
-            readonly string trigger;
-
-            public Recorder(List<string> log, string trigger)
-            {
-                this.log = log;
-                this.trigger = trigger;
-            }
-
-            [EntryTrigger]
-            public void In() => log.Add(trigger);
-        }
-
         static LogicBlock Block(string name) =>
             (LogicBlock)Activator.CreateInstance(typeof(AudioSourcePlayDo).Assembly.GetType("Obvobex.Elrivik.UnityEngineBlocks." + name, true));
 
@@ -32,16 +17,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks.Tests
 
         static void Share(LogicBlock from, string field, LogicBlock to, string toField) =>
             to.GetType().GetField(toField).SetValue(to, V(from, field));
-
-        /// <summary>Enters the block and returns the output triggers that fired.</summary>
-        static List<string> Run(LogicBlock block)
-        {
-            var log = new List<string>();
-            foreach (var trigger in block.OutputTriggers)
-                block.Connect(trigger, new Recorder(log, trigger));
-            block.Enter();
-            return log;
-        }
 
         static Component Add(string type) =>
             new GameObject("audio").AddComponent(Type.GetType("UnityEngine." + type + ", UnityEngine", true));
