@@ -390,7 +390,7 @@ namespace UnityEngine
                 }
             }
             if (!received && options == SendMessageOptions.RequireReceiver)
-                MonoBehaviour.LogError("SendMessage " + methodName + " has no receiver!");
+                Debug.LogError("SendMessage " + methodName + " has no receiver!");
         }
 
         internal static MethodInfo FindMethod(Type type, string methodName, object value)

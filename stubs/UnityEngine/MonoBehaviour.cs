@@ -84,7 +84,7 @@ namespace UnityEngine
             MethodInfo method = GameObject.FindMethod(GetType(), methodName, value);
             if (method == null || !typeof(IEnumerator).IsAssignableFrom(method.ReturnType))
             {
-                LogError("Coroutine '" + methodName + "' couldn't be started!");
+                Debug.LogError("Coroutine '" + methodName + "' couldn't be started!");
                 return null;
             }
             var routine = (IEnumerator)method.Invoke(this, method.GetParameters().Length == 0 ? null : new[] { value });
@@ -105,24 +105,7 @@ namespace UnityEngine
 
         public static void print(object message)
         {
-            Log("Log", message);
-        }
-
-        internal static void LogError(object message)
-        {
-            Log("LogError", message);
-        }
-
-        /// <summary>Logs through the Debug stand-in when there is one, else to the console.</summary>
-        static void Log(string level, object message)
-        {
-            MethodInfo log = typeof(MonoBehaviour).Assembly.GetType("UnityEngine.Debug")?.GetMethod(level, new[] { typeof(object) });
-            if (log != null)
-                log.Invoke(null, new[] { message });
-            else if (level == "LogError")
-                Console.Error.WriteLine(message);
-            else
-                Console.WriteLine(message);
+            Debug.Log(message);
         }
     }
 }

@@ -35,7 +35,7 @@ namespace UnityEngine
                     return;
                 if (value != null && value.IsChildOf(this))
                 {
-                    MonoBehaviour.LogError("A transform can't be parented to itself or to one of its children.");
+                    Debug.LogError("A transform can't be parented to itself or to one of its children.");
                     return;
                 }
                 Vector3 worldPosition = position;
@@ -372,7 +372,7 @@ namespace UnityEngine
         /// <summary>The transform can't be taken from its game object; destroy the game object instead.</summary>
         internal override void OnDestroy()
         {
-            MonoBehaviour.LogError("Destroying the transform component is not permitted. Destroy the GameObject instead.");
+            Debug.LogError("Destroying the transform component is not permitted. Destroy the GameObject instead.");
         }
     }
 }
