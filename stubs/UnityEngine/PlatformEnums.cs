@@ -1,0 +1,11 @@
+// A plain stand-in for the Unity engine: only what the blocks call.
+namespace UnityEngine
+{
+    public enum LocationServiceStatus
+    {
+        Stopped,
+        Initializing,
+        Running,
+        Failed
+    }
+}

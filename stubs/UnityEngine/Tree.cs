@@ -1,0 +1,8 @@
+// A plain stand-in for the Unity engine: only what the blocks call.
+namespace UnityEngine
+{
+    public class Tree : Component
+    {
+        public ScriptableObject data { get; set; }
+    }
+}
