@@ -74,14 +74,17 @@ namespace UnityEngine
             return Mathf.Lerp(bottom, top, ty) * size.y;
         }
 
-        /// <summary>The surface normal at a point given from 0 to 1, from the slope of the heights a cell either side.</summary>
+        /// <summary>The surface normal at a point given from 0 to 1: the slope of the cell's surface at that point.</summary>
         public Vector3 GetInterpolatedNormal(float x, float y)
         {
-            float cell = 1f / (resolution - 1);
-            float x0 = Mathf.Clamp01(x - cell), x1 = Mathf.Clamp01(x + cell);
-            float y0 = Mathf.Clamp01(y - cell), y1 = Mathf.Clamp01(y + cell);
-            float slopeX = (GetInterpolatedHeight(x1, y) - GetInterpolatedHeight(x0, y)) / ((x1 - x0) * size.x);
-            float slopeZ = (GetInterpolatedHeight(x, y1) - GetInterpolatedHeight(x, y0)) / ((y1 - y0) * size.z);
+            float fx = Mathf.Clamp01(x) * (resolution - 1);
+            float fy = Mathf.Clamp01(y) * (resolution - 1);
+            int x0 = Math.Min((int)fx, resolution - 2);
+            int y0 = Math.Min((int)fy, resolution - 2);
+            float tx = fx - x0, ty = fy - y0;
+            Vector3 scale = heightmapScale;
+            float slopeX = Mathf.Lerp(heights[y0, x0 + 1] - heights[y0, x0], heights[y0 + 1, x0 + 1] - heights[y0 + 1, x0], ty) * scale.y / scale.x;
+            float slopeZ = Mathf.Lerp(heights[y0 + 1, x0] - heights[y0, x0], heights[y0 + 1, x0 + 1] - heights[y0, x0 + 1], tx) * scale.y / scale.z;
             return new Vector3(-slopeX, 1f, -slopeZ).normalized;
         }
 
