@@ -11,7 +11,6 @@ namespace UnityEngine
     public enum TextAlignment { }
     public enum ImagePosition { }
     public enum TextClipping { }
-    public enum KeyCode { }
 
     public enum EventType { MouseDown = 0, MouseUp = 1, MouseMove = 2, MouseDrag = 3, KeyDown = 4, KeyUp = 5, Layout = 8, Ignore = 11, Used = 12 }
 
