@@ -4,7 +4,7 @@ namespace UnityEngine
     // An option that carries its kind and value; GUILayoutUtility.GetRect applies it.
     public sealed class GUILayoutOption
     {
-        internal enum Type { fixedWidth, fixedHeight, minWidth, maxWidth, minHeight, maxHeight }
+        internal enum Type { fixedWidth, fixedHeight, minWidth, maxWidth, minHeight, maxHeight, stretchWidth, stretchHeight }
 
         internal Type type;
         internal object value;

@@ -119,6 +119,10 @@ namespace UnityEngine
         Hidden
     }
 
+    public enum AudioType
+    {
+    }
+
     public enum iPhoneGeneration
     {
         Unknown

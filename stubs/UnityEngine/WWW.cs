@@ -80,9 +80,44 @@ namespace UnityEngine
 
         public ThreadPriority threadPriority { get; set; } = ThreadPriority.Normal;
 
+        public Texture2D texture
+        {
+            get { return null; }
+        }
+
+        public Texture2D textureNonReadable
+        {
+            get { return null; }
+        }
+
+        public AudioClip audioClip
+        {
+            get { return null; }
+        }
+
         public AssetBundle assetBundle
         {
             get { return null; }
+        }
+
+        public AudioClip GetAudioClip(bool threeD)
+        {
+            return null;
+        }
+
+        public AudioClip GetAudioClip(bool threeD, bool stream)
+        {
+            return null;
+        }
+
+        public AudioClip GetAudioClip(bool threeD, bool stream, AudioType audioType)
+        {
+            return null;
+        }
+
+        /// <summary>Nothing was downloaded, so the texture is left as it is.</summary>
+        public void LoadImageIntoTexture(Texture2D tex)
+        {
         }
 
         public void LoadUnityWeb()
