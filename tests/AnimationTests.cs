@@ -196,6 +196,60 @@ namespace Obvobex.Elrivik.UnityEngineBlocks.Tests
             Assert.Equal(3f, length.lengthOut.Value);
         }
 
+        [Theory]
+        [InlineData(0.5f, WrapMode.ClampForever, 2.5f)]
+        [InlineData(3f, WrapMode.ClampForever, 10f)]
+        [InlineData(3f, WrapMode.PingPong, 5f)]
+        [InlineData(2.5f, WrapMode.Loop, 2.5f)]
+        public void CurvesEvaluateBetweenTheirKeysAndWrapAfterThem(float time, WrapMode after, float expected)
+        {
+            var linear = new AnimationCurveLinearDo();
+            linear.timeStartIn.Value = 0f;
+            linear.valueStartIn.Value = 0f;
+            linear.timeEndIn.Value = 2f;
+            linear.valueEndIn.Value = 10f;
+            var wrap = new AnimationCurvepostWrapModeSet();
+            wrap.AnimationCurveIn = linear.result;
+            wrap.postWrapModeIn.Value = after;
+            var evaluate = new AnimationCurveEvaluateDo();
+            evaluate.AnimationCurveIn = wrap.AnimationCurveOut;
+            evaluate.timeIn.Value = time;
+            linear.Connect("Exit", wrap);
+            wrap.Connect("Exit", evaluate);
+
+            linear.Enter();
+
+            Assert.Equal(expected, (float)evaluate.result.Value, 4);
+        }
+
+        [Fact]
+        public void KeysAddedToAnEasedCurveKeepTimeOrderAndShapeIt()
+        {
+            var ease = new AnimationCurveEaseInOutDo();
+            ease.timeStartIn.Value = 0f;
+            ease.valueStartIn.Value = 0f;
+            ease.timeEndIn.Value = 1f;
+            ease.valueEndIn.Value = 10f;
+            var add = new AnimationCurveAddKeyDo();
+            add.AnimationCurveIn = ease.result;
+            add.timeIn.Value = 0.5f;
+            add.valueIn.Value = 2f;
+            var keys = new AnimationCurvekeysGet();
+            keys.AnimationCurveIn = ease.result;
+            var evaluate = new AnimationCurveEvaluateDo();
+            evaluate.AnimationCurveIn = ease.result;
+            evaluate.timeIn.Value = 0.75f;
+            ease.Connect("Exit", add);
+            add.Connect("Exit", keys);
+            keys.Connect("Exit", evaluate);
+
+            ease.Enter();
+
+            Assert.Equal(1, add.result.Value);
+            Assert.Equal(new[] { 0f, 2f, 10f }, Array.ConvertAll((Keyframe[])keys.keysOut.Value, k => k.value));
+            Assert.Equal(6f, (float)evaluate.result.Value, 4);
+        }
+
         [Fact]
         public void LegacyEmitterEmitsAndSimulatesItsParticles()
         {
