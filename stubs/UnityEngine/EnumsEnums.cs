@@ -4,8 +4,6 @@ using System;
 
 namespace UnityEngine
 {
-    public enum AudioType { }
-
     public enum NetworkDisconnection { }
 
     public enum NetworkStateSynchronization { }
