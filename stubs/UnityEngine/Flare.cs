@@ -1,0 +1,7 @@
+// A plain stand-in for the Unity engine: only what the blocks call.
+namespace UnityEngine
+{
+    public class Flare : Object
+    {
+    }
+}
