@@ -27,8 +27,8 @@ Output parameters:
 
         public override void OnInitializeDefaultData()
         {
-            this.RegisterOutputTrigger("Exit");
-            this.RegisterOutputTrigger("Error");
+            this.RegisterOutputTrigger("Exit", new string[0]);
+            this.RegisterOutputTrigger("Error", new string[0]);
         }
 
         [EntryTrigger]

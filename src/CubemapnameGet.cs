@@ -20,8 +20,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
         public override void OnInitializeDefaultData()
         {
-            this.RegisterOutputTrigger("Exit");
-            this.RegisterOutputTrigger("Error");
+            this.RegisterOutputTrigger("Exit", new string[0]);
+            this.RegisterOutputTrigger("Error", new string[0]);
         }
 
         [EntryTrigger]
