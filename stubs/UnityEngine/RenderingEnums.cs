@@ -40,4 +40,6 @@ namespace UnityEngine
     public enum ColorSpace { Uninitialized = -1, Gamma, Linear }
 
     public enum FogMode { Linear = 1, Exponential, ExponentialSquared }
+
+    public enum MasterServerEvent { RegistrationFailedGameName, RegistrationFailedGameType, RegistrationFailedNoServer, RegistrationSucceeded, HostListReceived }
 }
