@@ -11,7 +11,7 @@ namespace UnityEngine
     public class Camera : Behaviour
     {
         // The stand-in has no display; a camera without a target texture sees a screen of this size.
-        internal const int ScreenWidth = 640, ScreenHeight = 480;
+        internal const int ScreenWidth = 1024, ScreenHeight = 768;
 
         float? customAspect;
         Matrix4x4? customProjection, customWorldToCamera;
