@@ -31,6 +31,15 @@ namespace UnityEngine
         /// <summary>Copies the source into the destination, which becomes the active render texture.</summary>
         public static void Blit(Texture source, RenderTexture dest, Material mat) { RenderTexture.active = dest; }
         public static void Blit(Texture source, RenderTexture dest) { RenderTexture.active = dest; }
+        public static void Blit(Texture source, RenderTexture dest, Material mat, int pass) { RenderTexture.active = dest; }
+        public static void Blit(Texture source, Material mat) { RenderTexture.active = null; }
+        public static void Blit(Texture source, Material mat, int pass) { RenderTexture.active = null; }
+        public static void BlitMultiTap(Texture source, RenderTexture dest, Material mat, params Vector2[] offsets) { RenderTexture.active = dest; }
+
+        /// <summary>Makes the texture (none: the screen) the one drawn into.</summary>
+        public static void SetRenderTarget(RenderTexture rt) { RenderTexture.active = rt; }
+        public static void SetRenderTarget(RenderBuffer colorBuffer, RenderBuffer depthBuffer) { RenderTexture.active = colorBuffer.texture; }
+        public static void SetRenderTarget(RenderBuffer[] colorBuffers, RenderBuffer depthBuffer) { RenderTexture.active = colorBuffers.Length > 0 ? colorBuffers[0].texture : null; }
 
         public static RenderBuffer activeColorBuffer
         {
