@@ -10,9 +10,6 @@ namespace UnityEngine
     /// </summary>
     public class Camera : Behaviour
     {
-        // The stand-in has no display; a camera without a target texture sees a screen of this size.
-        internal const int ScreenWidth = 1024, ScreenHeight = 768;
-
         float? customAspect;
         Matrix4x4? customProjection, customWorldToCamera;
 
@@ -63,14 +60,14 @@ namespace UnityEngine
             }
         }
 
-        float TargetWidth { get { return targetTexture != null ? targetTexture.width : ScreenWidth; } }
-        float TargetHeight { get { return targetTexture != null ? targetTexture.height : ScreenHeight; } }
+        float TargetWidth { get { return targetTexture != null ? targetTexture.width : Screen.width; } }
+        float TargetHeight { get { return targetTexture != null ? targetTexture.height : Screen.height; } }
 
         public int pixelWidth { get { return (int)pixelRect.width; } }
         public int pixelHeight { get { return (int)pixelRect.height; } }
 
-        public int GetScreenWidth() { return ScreenWidth; }
-        public int GetScreenHeight() { return ScreenHeight; }
+        public int GetScreenWidth() { return Screen.width; }
+        public int GetScreenHeight() { return Screen.height; }
 
         public float aspect
         {

@@ -64,7 +64,7 @@ namespace UnityEngine
             projection = Matrix4x4.Ortho(left, right, bottom, top, -1f, 1f);
         }
 
-        public static void LoadPixelMatrix() { LoadPixelMatrix(0f, Camera.ScreenWidth, 0f, Camera.ScreenHeight); }
+        public static void LoadPixelMatrix() { LoadPixelMatrix(0f, Screen.width, 0f, Screen.height); }
 
         public static Rect viewport { get; private set; }
         public static void Viewport(Rect pixelRect) { viewport = pixelRect; }
