@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using Obvobex.Elrivik.Runtime;
 using UnityEngine;
 using Xunit;
@@ -7,30 +6,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks.Tests
 {
     public class RenderingTests
     {
-        /// <summary>Records the triggers wired to it and, on entry, whatever the test asks.</summary>
-        class Probe : LogicBlock
+        /// <summary>A block of the test's own that runs the test's action when entered.</summary>
+        class Hook : LogicBlock
         {
-            public readonly List<string> Seen = new List<string>();
-            public string Name = "";
             public System.Action OnEnter;
 
             [EntryTrigger]
-            public void In()
-            {
-                Seen.Add(Name);
-                OnEnter?.Invoke();
-            }
+            public void In() => OnEnter();
         }
 
-        /// <summary>Enters the block and returns the name of the output trigger that fired.</summary>
-        static string Run(LogicBlock block, params string[] triggers)
-        {
-            var fired = new List<string>();
-            foreach (string t in triggers.Length > 0 ? triggers : new[] { "Exit", "Error" })
-                block.Connect(t, new Probe { Name = t, OnEnter = () => fired.Add(t) });
-            block.Enter();
-            return string.Join(",", fired);
-        }
+        static string Run(LogicBlock block) => string.Join(",", TestHost.Run(block));
 
         static T Component<T>() where T : Component
         {
@@ -152,7 +137,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks.Tests
             var begin = new GLBeginDo();
             begin.modeIn.Value = GL.TRIANGLES;
             bool handlingInside = true;
-            begin.Connect("Exit", new Probe { OnEnter = () => handlingInside = LogicBlock.StackHandling });
+            begin.Connect("Exit", new Hook { OnEnter = () => handlingInside = LogicBlock.StackHandling });
             begin.Enter();
             Assert.False(handlingInside);
             Assert.True(LogicBlock.StackHandling);
@@ -165,7 +150,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks.Tests
             var after = new GLmodelviewGet();
             Matrix4x4 before = GL.modelview, during = Matrix4x4.zero;
             push.Connect("Exit", mult);
-            mult.Connect("Exit", new Probe { OnEnter = () => during = (Matrix4x4)inside.modelview.Value });
+            mult.Connect("Exit", new Hook { OnEnter = () => during = (Matrix4x4)inside.modelview.Value });
             mult.Connect("Exit", pop);
             push.Enter();
             Assert.Equal(before * (Matrix4x4)mult.matIn.Value, during);
