@@ -157,6 +157,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks.Tests
             Assert.Equal(before, after.modelview.Value);
         }
 
+        [Theory]
+        [InlineData(0f, "TRUE")]
+        [InlineData(-20f, "FALSE")]
+        public void FrustumPlanesOfACameraTakeInWhatItSees(float z, string fired)
+        {
+            Camera camera = Component<Camera>();
+            camera.transform.position = new Vector3(0f, 0f, -10f);
+            var planes = new GeometryUtilityCalculateFrustumPlanesDo();
+            planes.cameraIn.Value = camera;
+            var test = new GeometryUtilityTestPlanesAABBDo { planesIn = planes.result };
+            test.boundsIn.Value = new Bounds(new Vector3(0f, 0f, z), Vector3.one);
+            planes.Connect("Exit", test);
+            var log = TestHost.Watch(test);
+            planes.Enter();
+            Assert.Equal(new[] { fired }, log);
+        }
+
         [Fact]
         public void QualityLevelChangesAreReadBack()
         {
