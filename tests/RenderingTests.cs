@@ -101,6 +101,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks.Tests
             set.Connect("Exit", get);
             Run(set);
             Assert.Equal(Color.green, get.result.Value);
+
+            // Lerp blends what both ends hold; the blend then has the property.
+            var lerp = new MaterialLerpDo();
+            lerp.MaterialIn.Value = new Material(Shader.Find("Diffuse"));
+            lerp.startIn.Value = new Material(Shader.Find("Diffuse")) { color = Color.black };
+            lerp.endIn.Value = new Material(Shader.Find("Diffuse")) { color = Color.white };
+            lerp.tIn.Value = 0.25f;
+            var has = new MaterialHasPropertyDo { MaterialIn = lerp.result };
+            has.propertyNameIn.Value = "_Color";
+            lerp.Connect("Exit", has);
+            var fired = TestHost.Watch(has);
+            lerp.Enter();
+            Assert.Equal(new[] { "TRUE" }, fired);
+            Assert.Equal(new Color(0.25f, 0.25f, 0.25f, 1f), ((Material)lerp.result.Value).color);
         }
 
         [Fact]
