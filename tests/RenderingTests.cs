@@ -33,6 +33,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks.Tests
         {
             Camera camera = Component<Camera>();
             camera.transform.position = new Vector3(1f, 2f, 3f);
+            camera.targetTexture = new RenderTexture(200, 100, 16); // its own size, not the shared screen's
             var set = new CamerafieldOfViewSet();
             set.CameraIn.Value = camera;
             set.fieldOfViewIn.Value = 90f;
