@@ -123,6 +123,12 @@ namespace UnityEngine
             get { return 0; }
         }
 
+        /// <summary>No graphics device here, so no render texture format is supported.</summary>
+        public static bool SupportsRenderTextureFormat(RenderTextureFormat format)
+        {
+            return false;
+        }
+
         public static bool supportsAccelerometer
         {
             get { return false; }
