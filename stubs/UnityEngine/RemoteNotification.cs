@@ -5,6 +5,10 @@ namespace UnityEngine
 {
     public sealed class RemoteNotification
     {
+        public string alertBody { get; internal set; }
+
+        public bool hasAction { get; internal set; }
+
         public int applicationIconBadgeNumber { get; internal set; }
 
         public string soundName { get; internal set; }
