@@ -133,6 +133,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks.Tests
             var hosts = (HostData[])Enter<MasterServerPollHostListDo>().result.Value;
             var comment = Enter<HostDatacommentGet>(b => b.HostDataIn.Value = Assert.Single(hosts));
             Assert.Equal("fast", comment.commentOut.Value);
+            Assert.Equal("lap one", Enter<HostDatagameNameGet>(b => b.HostDataIn.Value = hosts[0]).gamenameOut.Value);
             Assert.Equal(25003, hosts[0].port);
 
             Enter<MasterServerRequestHostListDo>(b => b.gameTypeNameIn.Value = "chess");
