@@ -80,6 +80,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks.Tests
             Enter<NetworkDestroyDo>(b => b.viewIDIn.Value = id);
             Assert.True(copy == null);
             Assert.NotEqual(id, Enter<NetworkAllocateViewIDDo>().result.Value);
+
+            var other = (GameObject)Enter<NetworkInstantiateDo>(b => { b.prefabIn.Value = prefab; b.positionIn.Value = Vector3.up; b.rotationIn.Value = Quaternion.identity; b.groupIn.Value = 0; }).result.Value;
+            Enter<NetworkDestroyPlayerObjectsDo>(b => b.playerIDIn.Value = Network.player);
+            Assert.True(other == null);
+        }
+
+        [Fact]
+        public void NoOtherPeerAnswers()
+        {
+            Assert.Equal(-1, Enter<NetworkGetAveragePingDo>(b => b.playerIn.Value = Network.player).result.Value);
+            Assert.Equal(ConnectionTesterStatus.Error, Enter<NetworkTestConnectionDo1>().result.Value);
+            Assert.Equal(new[] { "FALSE" }, Run(new NetworkHavePublicAddressDo()));
         }
 
         [Fact]

@@ -11,7 +11,7 @@ namespace UnityEngine
     /// </summary>
     public class NetworkView : Behaviour
     {
-        readonly Dictionary<NetworkPlayer, bool> scope = new Dictionary<NetworkPlayer, bool>();
+        Dictionary<NetworkPlayer, bool> scope = new Dictionary<NetworkPlayer, bool>();
 
         public NetworkViewID viewID { get; set; }
 
@@ -36,6 +36,12 @@ namespace UnityEngine
                 was = true;
             scope[player] = relevancy;
             return was;
+        }
+
+        internal override void AfterCopy()
+        {
+            base.AfterCopy();
+            scope = new Dictionary<NetworkPlayer, bool>(scope);
         }
 
         public static NetworkView Find(NetworkViewID viewID)
