@@ -7,5 +7,14 @@ namespace UnityEngine
         internal Vector3[] cornerList = new Vector3[0];
 
         internal NavMeshPathStatus pathStatus = NavMeshPathStatus.PathInvalid;
+
+        public Vector3[] corners { get { return (Vector3[])cornerList.Clone(); } }
+
+        public NavMeshPathStatus status { get { return pathStatus; } }
+
+        public void ClearCorners()
+        {
+            cornerList = new Vector3[0];
+        }
     }
 }
