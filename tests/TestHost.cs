@@ -1,5 +1,10 @@
 using System.Collections.Generic;
 using Obvobex.Elrivik.Runtime;
+using Xunit;
+
+// Unity runs blocks on one thread, and the stand-in's world (live objects, Random, Screen, Network)
+// is shared state: the test classes run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Obvobex.Elrivik.UnityEngineBlocks.Tests
 {
