@@ -211,6 +211,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks.Tests
             Run(around);
             AssertNear(new Vector3(0, 0, -3), child.position);
 
+            var matrix = new TransformlocalToWorldMatrixGet();
+            matrix.TransformIn.Value = root;
+            Run(matrix);
+            AssertNear(new Vector3(3, 0, 0), ((Matrix4x4)matrix.localtoworldmatrixOut.Value).MultiplyPoint(new Vector3(0, 0, 1)));
+
             var isChild = new TransformIsChildOfDo();
             isChild.TransformIn.Value = child;
             isChild.parentIn.Value = root;
