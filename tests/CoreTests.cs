@@ -139,7 +139,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks.Tests
             active.GameObjectIn.Value = root;
             active.activeIn.Value = false;
             Run(active);
-            Assert.False(root.activeSelf);
+            Assert.False(root.active);
         }
 
         [Fact]

@@ -19,15 +19,11 @@ namespace Obvobex.Elrivik.Runtime
             Path = package;
         }
 
-        public VisualLogicBlockAttribute(string name, string package, string[] tags) : this(name, package)
-        {
-            Tags = tags;
-        }
+        public VisualLogicBlockAttribute(string name, string package, string[] tags) : this(name, package) { }
 
         public string Name { get; set; }
         public string Path { get; set; }
         public string Module { get => Path; set => Path = value; }
-        public string[] Tags { get; }
         public string ParentName { get; set; }
     }
 
@@ -64,20 +60,12 @@ namespace Obvobex.Elrivik.Runtime
             Name = name;
         }
 
-        public ParameterAttribute(VariableType type, Type classType, string defaultValue, bool hidden, bool required) : this(type, classType)
-        {
-            DefaultValue = defaultValue;
-            Hidden = hidden;
-            Required = required;
-        }
+        public ParameterAttribute(VariableType type, Type classType, string defaultValue, bool hidden, bool required) : this(type, classType) { }
 
         public VariableType VariableType { get; set; }
         public Type ClassType { get; set; }
         public Type Type { get => ClassType; set => ClassType = value; }
         public string Name { get; set; }
-        public string DefaultValue { get; }
-        public bool Hidden { get; }
-        public bool Required { get; }
     }
 
     /// <summary>Names the block's method that computes a variable's value on every read.</summary>

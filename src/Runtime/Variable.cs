@@ -42,7 +42,7 @@ namespace Obvobex.Elrivik.Runtime
             {
                 if (OnGetValue == null)
                     return value;
-                var args = new VariableEventArgs(this);
+                var args = new VariableEventArgs();
                 OnGetValue(args);
                 return args.variableValue;
             }
@@ -67,12 +67,6 @@ namespace Obvobex.Elrivik.Runtime
     /// <summary>What a getter handler receives: it puts the value read into variableValue.</summary>
     public class VariableEventArgs : EventArgs
     {
-        public VariableEventArgs(Variable variable)
-        {
-            this.variable = variable;
-        }
-
-        public Variable variable;
         public object variableValue;
     }
 }

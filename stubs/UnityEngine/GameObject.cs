@@ -53,12 +53,7 @@ namespace UnityEngine
             return this.tag == tag;
         }
 
-        public bool activeSelf
-        {
-            get { return activeSelfFlag; }
-        }
-
-        public bool activeInHierarchy
+        internal bool activeInHierarchy
         {
             get
             {
@@ -71,11 +66,6 @@ namespace UnityEngine
         {
             get { return activeSelfFlag; }
             set { activeSelfFlag = value; }
-        }
-
-        public void SetActive(bool value)
-        {
-            activeSelfFlag = value;
         }
 
         public void SetActiveRecursively(bool state)

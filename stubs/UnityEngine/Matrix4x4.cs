@@ -56,7 +56,7 @@ namespace UnityEngine
         public Matrix4x4 transpose { get { return Transpose(this); } }
         public Matrix4x4 inverse { get { return Inverse(this); } }
 
-        public float determinant
+        internal float determinant
         {
             get
             {

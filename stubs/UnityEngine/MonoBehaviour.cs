@@ -12,20 +12,14 @@ namespace UnityEngine
     /// </summary>
     public class MonoBehaviour : Behaviour
     {
-        sealed class PendingInvoke
-        {
-            public string MethodName;
-            public float Time;
-            public float RepeatRate;
-        }
-
-        List<PendingInvoke> invokes = new List<PendingInvoke>();
+        // The methods whose invokes are pending.
+        List<string> invokes = new List<string>();
         List<Coroutine> coroutines = new List<Coroutine>();
 
         // A copy starts with nothing pending.
         internal override void AfterCopy()
         {
-            invokes = new List<PendingInvoke>();
+            invokes = new List<string>();
             coroutines = new List<Coroutine>();
         }
 
@@ -33,12 +27,12 @@ namespace UnityEngine
 
         public void Invoke(string methodName, float time)
         {
-            invokes.Add(new PendingInvoke { MethodName = methodName, Time = time });
+            invokes.Add(methodName);
         }
 
         public void InvokeRepeating(string methodName, float time, float repeatRate)
         {
-            invokes.Add(new PendingInvoke { MethodName = methodName, Time = time, RepeatRate = repeatRate });
+            invokes.Add(methodName);
         }
 
         public void CancelInvoke()
@@ -48,7 +42,7 @@ namespace UnityEngine
 
         public void CancelInvoke(string methodName)
         {
-            invokes.RemoveAll(i => i.MethodName == methodName);
+            invokes.RemoveAll(name => name == methodName);
         }
 
         public bool IsInvoking()
@@ -58,7 +52,7 @@ namespace UnityEngine
 
         public bool IsInvoking(string methodName)
         {
-            return invokes.Exists(i => i.MethodName == methodName);
+            return invokes.Contains(methodName);
         }
 
         public Coroutine StartCoroutine(IEnumerator routine)

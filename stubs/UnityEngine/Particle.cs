@@ -7,7 +7,6 @@ namespace UnityEngine
         public Vector3 position { get; set; }
         public Vector3 velocity { get; set; }
         public float energy { get; set; }
-        public float startEnergy { get; set; }
         public float size { get; set; }
         public float rotation { get; set; }
         public float angularVelocity { get; set; }

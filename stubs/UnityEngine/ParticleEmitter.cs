@@ -68,7 +68,6 @@ namespace UnityEngine
             particle.velocity = velocity;
             particle.size = size;
             particle.energy = energy;
-            particle.startEnergy = energy;
             particle.color = color;
             particle.rotation = rotation;
             particle.angularVelocity = angularVelocity;

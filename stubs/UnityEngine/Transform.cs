@@ -21,7 +21,6 @@ namespace UnityEngine
             children = new List<Transform>();
         }
 
-        public bool hasChanged { get; set; } = true;
 
         // Hierarchy
 
@@ -125,19 +124,19 @@ namespace UnityEngine
         public Vector3 localPosition
         {
             get { return localPositionValue; }
-            set { localPositionValue = value; hasChanged = true; }
+            set { localPositionValue = value; }
         }
 
         public Quaternion localRotation
         {
             get { return localRotationValue; }
-            set { localRotationValue = value; hasChanged = true; }
+            set { localRotationValue = value; }
         }
 
         public Vector3 localScale
         {
             get { return localScaleValue; }
-            set { localScaleValue = value; hasChanged = true; }
+            set { localScaleValue = value; }
         }
 
         public Vector3 localEulerAngles
