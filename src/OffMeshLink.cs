@@ -41,9 +41,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // an OffMeshLink, so either case takes the Error path. The comparison uses
             // UnityEngine.Object's overloaded !=, which also treats a destroyed link as null.
             bool result = OffMeshLinkIn.Value as OffMeshLink != null;
-            // contextIsNull is always true, so this reads as "result == false" inverted: the
-            // branch runs only when a live OffMeshLink was supplied.
-            if (result == !contextIsNull)
+            // contextIsNull is always true, so this reads as "result == true": the branch runs
+            // only when a live OffMeshLink was supplied.
+            if (result == contextIsNull)
             {
 
                 // The cast is repeated rather than reused from the check; it cannot be null here
@@ -91,7 +91,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             bool contextIsNull = true;
             bool result = OffMeshLinkIn.Value as OffMeshLink != null;
-            if (result == !contextIsNull)
+            if (result == contextIsNull)
             {
 
                 OffMeshLink context = OffMeshLinkIn.Value as OffMeshLink;
@@ -130,7 +130,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             bool contextIsNull = true;
             bool result = OffMeshLinkIn.Value as OffMeshLink != null;
-            if (result == !contextIsNull)
+            if (result == contextIsNull)
             {
 
                 OffMeshLink context = OffMeshLinkIn.Value as OffMeshLink;
@@ -173,7 +173,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             bool contextIsNull = true;
             bool result = OffMeshLinkIn.Value as OffMeshLink != null;
-            if (result == !contextIsNull)
+            if (result == contextIsNull)
             {
 
                 OffMeshLink context = OffMeshLinkIn.Value as OffMeshLink;
@@ -219,7 +219,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             bool contextIsNull = true;
             bool result = OffMeshLinkIn.Value as OffMeshLink != null;
-            if (result == !contextIsNull)
+            if (result == contextIsNull)
             {
 
                 OffMeshLink context = OffMeshLinkIn.Value as OffMeshLink;
@@ -259,7 +259,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             bool contextIsNull = true;
             bool result = OffMeshLinkIn.Value as OffMeshLink != null;
-            if (result == !contextIsNull)
+            if (result == contextIsNull)
             {
 
                 OffMeshLink context = OffMeshLinkIn.Value as OffMeshLink;
@@ -302,7 +302,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             bool contextIsNull = true;
             bool result = OffMeshLinkIn.Value as OffMeshLink != null;
-            if (result == !contextIsNull)
+            if (result == contextIsNull)
             {
 
                 OffMeshLink context = OffMeshLinkIn.Value as OffMeshLink;
@@ -342,7 +342,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             bool contextIsNull = true;
             bool result = OffMeshLinkIn.Value as OffMeshLink != null;
-            if (result == !contextIsNull)
+            if (result == contextIsNull)
             {
 
                 OffMeshLink context = OffMeshLinkIn.Value as OffMeshLink;

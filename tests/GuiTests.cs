@@ -177,6 +177,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks.Tests
         }
 
         [Fact]
+        public void SkinStyleSetIsReadBack()
+        {
+            var style = new GUIStyle { name = "mine" };
+            var set = new GUISkinwindowSet();
+            var get = new GUISkinwindowGet();
+            set.GUISkinIn.Value = ScriptableObject.CreateInstance<GUISkin>();
+            set.windowIn.Value = style;
+            get.GUISkinIn = set.GUISkinOut;
+            set.Connect("Exit", get);
+            Assert.Equal("Exit", Run(set));
+            Assert.Same(style, get.windowOut.Value);
+        }
+
+        [Fact]
         public void GuiElementsKeepWhatIsSetAndHitTestIt()
         {
             var go = new GameObject("hud");
@@ -230,6 +244,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks.Tests
                 yield return new object[] { typeof(GUIStylefontSizeSet), "GUIStyleIn", input, "GUIStyle is NULL" };
                 yield return new object[] { typeof(RectOffsetAddDo), "RectOffsetIn", input, "RectOffset Instance is NULL" };
                 yield return new object[] { typeof(GUISkinGetStyleDo), "GUISkinIn", input, "GUISkin Instance is NULL" };
+                yield return new object[] { typeof(GUISkinbuttonSet), "GUISkinIn", input, "GUISkin is NULL" };
                 yield return new object[] { typeof(GUITexturepixelInsetSet), "GUITextureIn", input, "GUITexture is NULL" };
                 yield return new object[] { typeof(TextEditorInsertDo), "TextEditorIn", input, "TextEditor Instance is NULL" };
                 yield return new object[] { typeof(EventshiftGet), "EventIn", input, "Event is NULL" };

@@ -266,6 +266,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks.Tests
             Assert.Equal(6f, linkGet.costoverrideOut.Value);
         }
 
+        [Fact]
+        public void OffMeshLink_NameSetOnALiveLink_IsReadBack()
+        {
+            var set = new OffMeshLinknameSet();
+            var get = new OffMeshLinknameGet();
+            set.OffMeshLinkIn.Value = new GameObject("bridge").AddComponent<OffMeshLink>();
+            set.nameIn.Value = "jump";
+            get.OffMeshLinkIn = set.OffMeshLinkOut;
+            set.Connect("Exit", get);
+            var fired = Watch(get);
+            Assert.Equal(new[] { "Exit" }, Run(set));
+            Assert.Equal(new[] { "Exit" }, fired);
+            Assert.Equal("jump", get.nameOut.Value);
+        }
+
         public static TheoryData<string, LogicBlock, Variable, Variable, string> Instances()
         {
             var data = new TheoryData<string, LogicBlock, Variable, Variable, string>();
@@ -279,6 +294,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks.Tests
             data.Add("NavMeshAgent", speed, speed.NavMeshAgentIn, speed.errorMessage, "NavMeshAgent is NULL");
             var link = new OffMeshLinkcostOverrideGet();
             data.Add("OffMeshLink", link, link.OffMeshLinkIn, link.errorMessage, "OffMeshLink is NULL");
+            var linkName = new OffMeshLinknameGet();
+            data.Add("OffMeshLink", linkName, linkName.OffMeshLinkIn, linkName.errorMessage, "OffMeshLink is NULL");
             return data;
         }
 
