@@ -49,7 +49,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {   //returns Camera pixel width
                 // Camera.pixelWidth is the width in pixels of the camera's viewport rectangle, not
                 // the screen. A camera whose rect covers half of a 1920-wide screen reports 960.
-                pixelwidthOut.Value = gameObject.pixelWidth;
+                pixelwidthOut.Value = (float)gameObject.pixelWidth;
                 ActivateTrigger();
             }
         }
@@ -90,7 +90,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {   //returns Camera pixel height
                 // Camera.pixelHeight follows the viewport rect the same way. A rect height of 0.5
                 // on a 1080-high screen gives 540.
-                pixelheightOut.Value = gameObject.pixelHeight;
+                pixelheightOut.Value = (float)gameObject.pixelHeight;
                 ActivateTrigger();
             }
         }

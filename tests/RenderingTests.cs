@@ -49,6 +49,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks.Tests
             Assert.Equal("Exit", Run(toScreen));
             Near(new Vector3(camera.pixelWidth / 2f, camera.pixelHeight, 10f), toScreen.result.Value);
 
+            // The pixel size leaves through ports typed float, so a reader unboxes it as float.
+            var width = new CamerapixelWidthGet { CameraIn = toScreen.CameraIn };
+            Assert.Equal("Exit", Run(width));
+            Assert.Equal(200f, (float)width.pixelwidthOut.Value);
+
             var toWorld = new CameraScreenToWorldPointDo { CameraIn = toScreen.CameraIn, positionIn = toScreen.result };
             Assert.Equal("Exit", Run(toWorld));
             Near(new Vector3(1f, 12f, 13f), toWorld.result.Value);
