@@ -1,5 +1,0 @@
-using Obvobex.Elrivik.Runtime;
-
-namespace Obvobex.Elrivik.UnityEngineBlocks
-{
-}

@@ -1,7 +1,0 @@
-using UnityEngine;
-
-using Obvobex.Elrivik.Runtime;
-
-namespace Obvobex.Elrivik.UnityEngineBlocks
-{
-}
