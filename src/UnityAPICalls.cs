@@ -32,8 +32,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // The 'as' cast yields null when the input holds no Camera or a value of another type.
             // Unity's overloaded null check also treats a destroyed Camera as null, so all three
             // cases take the Error path below.
-            Camera gameObject = CameraIn.Value as Camera;
-            bool objExists = gameObject != null;
+            Camera camera = CameraIn.Value as Camera;
+            bool objExists = camera != null;
             
             // Error Message is written before the Error trigger fires, so anything wired to Error
             // can read it at once. On this path pixelWidth is never written and keeps whatever it
@@ -49,7 +49,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {   //returns Camera pixel width
                 // Camera.pixelWidth is the width in pixels of the camera's viewport rectangle, not
                 // the screen. A camera whose rect covers half of a 1920-wide screen reports 960.
-                pixelwidthOut.Value = (float)gameObject.pixelWidth;
+                pixelwidthOut.Value = (float)camera.pixelWidth;
                 ActivateTrigger();
             }
         }
@@ -76,8 +76,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            Camera gameObject = CameraIn.Value as Camera;
-            bool objExists = gameObject != null;
+            Camera camera = CameraIn.Value as Camera;
+            bool objExists = camera != null;
             
             if (objExists == false)
             {
@@ -90,7 +90,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {   //returns Camera pixel height
                 // Camera.pixelHeight follows the viewport rect the same way. A rect height of 0.5
                 // on a 1080-high screen gives 540.
-                pixelheightOut.Value = (float)gameObject.pixelHeight;
+                pixelheightOut.Value = (float)camera.pixelHeight;
                 ActivateTrigger();
             }
         }
@@ -117,8 +117,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            Camera gameObject = CameraIn.Value as Camera;
-            bool objExists = gameObject != null;
+            Camera camera = CameraIn.Value as Camera;
+            bool objExists = camera != null;
             
             if (objExists == false)
             {
@@ -131,7 +131,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {   //returns Camera camera space to world space matrix
                 // Unity builds this matrix with the camera looking down its negative Z axis.
                 // Points in front of the camera therefore have negative Z in camera space.
-                cameratoworldmatrixOut.Value = gameObject.cameraToWorldMatrix;
+                cameratoworldmatrixOut.Value = camera.cameraToWorldMatrix;
                 ActivateTrigger();
             }
         }
@@ -158,8 +158,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            Camera gameObject = CameraIn.Value as Camera;
-            bool objExists = gameObject != null;
+            Camera camera = CameraIn.Value as Camera;
+            bool objExists = camera != null;
             
             if (objExists == false)
             {
@@ -172,7 +172,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {   //returns Camera world space to camera space matrix
                 // This is the inverse of cameraToWorldMatrix. Multiplying a world point by it
                 // gives that point in camera space, again with forward along negative Z.
-                worldtocameramatrixOut.Value = gameObject.worldToCameraMatrix;
+                worldtocameramatrixOut.Value = camera.worldToCameraMatrix;
                 ActivateTrigger();
             }
         }
@@ -207,8 +207,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // Same null and destroyed-camera check as the Get blocks. The camera is left untouched
             // when it fails.
-            Camera gameObject = CameraIn.Value as Camera;
-            bool objExists = gameObject != null;
+            Camera camera = CameraIn.Value as Camera;
+            bool objExists = camera != null;
             
             if (objExists == false)
             {
@@ -220,10 +220,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             if (objExists == true)
             {
                 //set Camera world space to camera space matrix property
-                gameObject.worldToCameraMatrix = (Matrix4x4)worldToCameraMatrixIn.Value;
+                camera.worldToCameraMatrix = (Matrix4x4)worldToCameraMatrixIn.Value;
                 // CameraOut is written only after the assignment succeeds, so downstream blocks
                 // never see a camera that is half set.
-                CameraOut.Value = gameObject;
+                CameraOut.Value = camera;
                 ActivateTrigger();
             }
         }
@@ -250,8 +250,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            Camera gameObject = CameraIn.Value as Camera;
-            bool objExists = gameObject != null;
+            Camera camera = CameraIn.Value as Camera;
+            bool objExists = camera != null;
             
             if (objExists == false)
             {
@@ -265,7 +265,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 // The result reflects a custom matrix if one has been assigned. Otherwise it is
                 // the one Unity derives from field of view or orthographic size, the aspect and
                 // the clip planes.
-                projectionmatrixOut.Value = gameObject.projectionMatrix;
+                projectionmatrixOut.Value = camera.projectionMatrix;
                 ActivateTrigger();
             }
         }
@@ -294,8 +294,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            Camera gameObject = CameraIn.Value as Camera;
-            bool objExists = gameObject != null;
+            Camera camera = CameraIn.Value as Camera;
+            bool objExists = camera != null;
             
             if (objExists == false)
             {
@@ -307,8 +307,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             if (objExists == true)
             {
                 //set Camera/Frustum projection matrix property
-                gameObject.projectionMatrix = (Matrix4x4)projectionMatrixIn.Value;
-                CameraOut.Value = gameObject;
+                camera.projectionMatrix = (Matrix4x4)projectionMatrixIn.Value;
+                CameraOut.Value = camera;
                 ActivateTrigger();
             }
         }
@@ -335,8 +335,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            Camera gameObject = CameraIn.Value as Camera;
-            bool objExists = gameObject != null;
+            Camera camera = CameraIn.Value as Camera;
+            bool objExists = camera != null;
             
             if (objExists == false)
             {
@@ -350,7 +350,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 // Unity derives the velocity from how far the camera moved since the previous
                 // frame, in world units per second. It cannot be set, which is why this property
                 // has no Set block.
-                velocityOut.Value = gameObject.velocity;
+                velocityOut.Value = camera.velocity;
                 ActivateTrigger();
             }
         }
@@ -377,8 +377,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            Camera gameObject = CameraIn.Value as Camera;
-            bool objExists = gameObject != null;
+            Camera camera = CameraIn.Value as Camera;
+            bool objExists = camera != null;
             
             if (objExists == false)
             {
@@ -391,7 +391,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {   //returns how Camera clears the background
                 // The value is a CameraClearFlags enum value boxed into the output. Connected
                 // blocks must treat it as that enum, not as an int.
-                clearflagsOut.Value = gameObject.clearFlags;
+                clearflagsOut.Value = camera.clearFlags;
                 ActivateTrigger();
             }
         }
@@ -420,8 +420,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            Camera gameObject = CameraIn.Value as Camera;
-            bool objExists = gameObject != null;
+            Camera camera = CameraIn.Value as Camera;
+            bool objExists = camera != null;
             
             if (objExists == false)
             {
@@ -433,8 +433,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             if (objExists == true)
             {
                 //set how Camera clears the background
-                gameObject.clearFlags = (CameraClearFlags)clearFlagsIn.Value;
-                CameraOut.Value = gameObject;
+                camera.clearFlags = (CameraClearFlags)clearFlagsIn.Value;
+                CameraOut.Value = camera;
                 ActivateTrigger();
             }
         }
@@ -461,8 +461,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            Camera gameObject = CameraIn.Value as Camera;
-            bool objExists = gameObject != null;
+            Camera camera = CameraIn.Value as Camera;
+            bool objExists = camera != null;
             
             if (objExists == false)
             {
@@ -475,7 +475,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {   //returns culling by occlusion state
                 // This reports only the per-camera switch. Occlusion culling also needs baked
                 // occlusion data in the scene to have any effect.
-                useocclusioncullingOut.Value = gameObject.useOcclusionCulling;
+                useocclusioncullingOut.Value = camera.useOcclusionCulling;
                 ActivateTrigger();
             }
         }
@@ -504,8 +504,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            Camera gameObject = CameraIn.Value as Camera;
-            bool objExists = gameObject != null;
+            Camera camera = CameraIn.Value as Camera;
+            bool objExists = camera != null;
             
             if (objExists == false)
             {
@@ -517,8 +517,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             if (objExists == true)
             {
                 //set culling by occlusion state
-                gameObject.useOcclusionCulling = (bool)useOcclusionCullingIn.Value;
-                CameraOut.Value = gameObject;
+                camera.useOcclusionCulling = (bool)useOcclusionCullingIn.Value;
+                CameraOut.Value = camera;
                 ActivateTrigger();
             }
         }
@@ -545,8 +545,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            Camera gameObject = CameraIn.Value as Camera;
-            bool objExists = gameObject != null;
+            Camera camera = CameraIn.Value as Camera;
+            bool objExists = camera != null;
             
             if (objExists == false)
             {
@@ -559,7 +559,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {   //returns Camera custom per-layer culling distances
                 // Unity uses one entry per layer, 32 in all. An entry of 0 means that layer is
                 // culled at the far clip plane.
-                layerculldistancesOut.Value = gameObject.layerCullDistances;
+                layerculldistancesOut.Value = camera.layerCullDistances;
                 ActivateTrigger();
             }
         }
@@ -588,8 +588,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            Camera gameObject = CameraIn.Value as Camera;
-            bool objExists = gameObject != null;
+            Camera camera = CameraIn.Value as Camera;
+            bool objExists = camera != null;
             
             if (objExists == false)
             {
@@ -601,8 +601,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             if (objExists == true)
             {
                 //set Camera custom per-layer culling distances
-                gameObject.layerCullDistances = (float[])layerCullDistancesIn.Value;
-                CameraOut.Value = gameObject;
+                camera.layerCullDistances = (float[])layerCullDistancesIn.Value;
+                CameraOut.Value = camera;
                 ActivateTrigger();
             }
         }
@@ -629,8 +629,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            Camera gameObject = CameraIn.Value as Camera;
-            bool objExists = gameObject != null;
+            Camera camera = CameraIn.Value as Camera;
+            bool objExists = camera != null;
             
             if (objExists == false)
             {
@@ -644,7 +644,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 // When true, distances are measured as a sphere around the camera position. When
                 // false, they are measured along the view direction, so objects at the screen
                 // edges are culled at the same depth as those in the centre.
-                layercullsphericalOut.Value = gameObject.layerCullSpherical;
+                layercullsphericalOut.Value = camera.layerCullSpherical;
                 ActivateTrigger();
             }
         }
@@ -673,8 +673,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            Camera gameObject = CameraIn.Value as Camera;
-            bool objExists = gameObject != null;
+            Camera camera = CameraIn.Value as Camera;
+            bool objExists = camera != null;
             
             if (objExists == false)
             {
@@ -686,8 +686,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             if (objExists == true)
             {
                 //set per-layer culling distances-spherical or cylindrical
-                gameObject.layerCullSpherical = (bool)layerCullSphericalIn.Value;
-                CameraOut.Value = gameObject;
+                camera.layerCullSpherical = (bool)layerCullSphericalIn.Value;
+                CameraOut.Value = camera;
                 ActivateTrigger();
             }
         }
@@ -714,8 +714,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            Camera gameObject = CameraIn.Value as Camera;
-            bool objExists = gameObject != null;
+            Camera camera = CameraIn.Value as Camera;
+            bool objExists = camera != null;
             
             if (objExists == false)
             {
@@ -728,7 +728,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {   //returns how and if camera generate a depth texture.
                 // DepthTextureMode is a flags enum, so the result can combine several modes, for
                 // example Depth together with MotionVectors.
-                depthtexturemodeOut.Value = gameObject.depthTextureMode;
+                depthtexturemodeOut.Value = camera.depthTextureMode;
                 ActivateTrigger();
             }
         }
@@ -757,8 +757,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            Camera gameObject = CameraIn.Value as Camera;
-            bool objExists = gameObject != null;
+            Camera camera = CameraIn.Value as Camera;
+            bool objExists = camera != null;
             
             if (objExists == false)
             {
@@ -770,8 +770,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             if (objExists == true)
             {
                 //set how and if camera generate a depth texture.
-                gameObject.depthTextureMode = (DepthTextureMode)depthTextureModeIn.Value;
-                CameraOut.Value = gameObject;
+                camera.depthTextureMode = (DepthTextureMode)depthTextureModeIn.Value;
+                CameraOut.Value = camera;
                 ActivateTrigger();
             }
         }
