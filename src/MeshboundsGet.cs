@@ -12,11 +12,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	public class MeshboundsGet : LogicBlock
 	{
 		// Entry Port Parameters
-	[Parameter(VariableType.Output, typeof(UnityEngine.Mesh), Name = "Mesh")]
+	[Parameter(VariableType.Input, typeof(UnityEngine.Mesh), Name = "Mesh")]
 	public Variable MeshIn;
 	public Variable boundsOut;
 		// Output Port Parameters
-		[Parameter(VariableType.Input, typeof(String), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(String), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()

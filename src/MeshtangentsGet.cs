@@ -12,12 +12,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	public class MeshtangentsGet : LogicBlock
 	{
 		// Entry Port Parameters
-	[Parameter(VariableType.Output, typeof(UnityEngine.Mesh), Name = "Mesh")]
+	[Parameter(VariableType.Input, typeof(UnityEngine.Mesh), Name = "Mesh")]
 	public Variable MeshIn;
-	[Parameter(VariableType.Input, typeof(UnityEngine.Vector4[]), Name = "tangents")]
+	[Parameter(VariableType.Output, typeof(UnityEngine.Vector4[]), Name = "tangents")]
 	public Variable tangentsOut;
 		// Output Port Parameters
-		[Parameter(VariableType.Input, typeof(String), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(String), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()

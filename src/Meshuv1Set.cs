@@ -12,14 +12,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	public class Meshuv1Set : LogicBlock
 	{
 		// Entry Port Parameters
-	[Parameter(VariableType.Output, typeof(UnityEngine.Mesh), Name = "Mesh")]
+	[Parameter(VariableType.Input, typeof(UnityEngine.Mesh), Name = "Mesh")]
 	public Variable MeshIn;
-	[Parameter(VariableType.Output, typeof(UnityEngine.Vector2[]), Name = "uv1")]
+	[Parameter(VariableType.Input, typeof(UnityEngine.Vector2[]), Name = "uv1")]
 	public Variable uv1In;
 		// Output Port Parameters
-	[Parameter(VariableType.Input, typeof(UnityEngine.Mesh), Name = "Mesh")]
+	[Parameter(VariableType.Output, typeof(UnityEngine.Mesh), Name = "Mesh")]
 	public Variable MeshOut;
-		[Parameter(VariableType.Input, typeof(String), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(String), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()

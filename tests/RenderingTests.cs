@@ -1,4 +1,5 @@
 using Obvobex.Elrivik.Runtime;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -149,6 +150,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks.Tests
             recalculate.Connect("Exit", get);
             Run(set);
             Assert.Equal(new Bounds(new Vector3(1f, 2f, -3f), new Vector3(2f, 4f, 6f)), get.boundsOut.Value);
+        }
+
+        /// <summary>The host wires a port by the direction its block declares: In ports take values, Out ports and Error Message hand them on.</summary>
+        [Fact]
+        public void MeshGetAndSetPortsFaceTheWayTheirValuesFlow()
+        {
+            var blocks = typeof(MeshnormalsSet).Assembly.GetTypes()
+                .Where(t => System.Text.RegularExpressions.Regex.IsMatch(t.Name, "^Mesh[a-z0-9]+(Get|Set)$"));
+            foreach (var type in blocks)
+            {
+                var block = (LogicBlock)System.Activator.CreateInstance(type);
+                foreach (var field in type.GetFields().Where(f => f.GetCustomAttributes(typeof(ParameterAttribute), false).Length > 0))
+                {
+                    var expected = field.Name.EndsWith("In") ? VariableType.Input : VariableType.Output;
+                    Assert.True(expected == ((Variable)field.GetValue(block)).Type, $"{type.Name}.{field.Name}");
+                }
+            }
         }
 
         [Fact]
